@@ -1,0 +1,14 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace AxOpenXML_Part2_dll
+{
+    /// <summary>
+    /// Derives from AxInternalBase and adds no members of its own.
+    /// </summary>
+    public class AxCustTable : AxInternalBase
+    {
+        public AxCustTable()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace AxOpenXML_Part2_dll
+{
+    /// <summary>
+    /// Leaf of the DirPartyTable, DirOrganizationBase, OMInternalOrganization chain.
+    /// </summary>
+    public class CompanyInfo : OMInternalOrganization
+    {
+        public CompanyInfo()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace AxOpenXML_Part2_dll {
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    /// <summary>
+    /// None is 0 and differs from No, so a default value means unset rather than No.
+    /// </summary>
+    public enum CreditCardCVC {
+
+        None = 0,
+        No = 1,
+        Yes = 2,
+    }
+}

@@ -1,0 +1,15 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace AxOpenXML_Part2_dll
+{
+    /// <summary>
+    /// Object_-based class that is separate from the DirPartyTable chain used by
+    /// DirOrganizationBase.
+    /// </summary>
+    public class DirParty : Object_
+    {
+        public DirParty()
+        {
+        }
+    }
+}

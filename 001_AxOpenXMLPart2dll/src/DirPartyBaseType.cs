@@ -1,0 +1,12 @@
+namespace AxOpenXML_Part2_dll {
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    /// <summary>
+    /// There is no 0 member, so default(DirPartyBaseType) holds an unnamed value.
+    /// </summary>
+    public enum DirPartyBaseType {
+
+        Person = 1,
+        Organization = 2,
+    }
+}

@@ -1,0 +1,14 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace AxOpenXML_Part2_dll
+{
+    /// <summary>
+    /// Base for FormStringControl.
+    /// </summary>
+    public class FormControl : Object_
+    {
+        public FormControl()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace AxOpenXML_Part2_dll
+{
+    /// <summary>
+    /// Derives from FormObjectSet, not directly from Object_.
+    /// </summary>
+    public class FormDataSource : FormObjectSet
+    {
+        public FormDataSource()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace AxOpenXML_Part2_dll
+{
+    /// <summary>
+    /// Derives from FormControl and adds no members of its own.
+    /// </summary>
+    public class FormStringControl : FormControl
+    {
+        public FormStringControl()
+        {
+        }
+    }
+}

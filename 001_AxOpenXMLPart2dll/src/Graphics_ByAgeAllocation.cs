@@ -1,0 +1,14 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace AxOpenXML_Part2_dll
+{
+    /// <summary>
+    /// Leaf of the RunBase, Graphics chain; it adds nothing over its bases.
+    /// </summary>
+    public class Graphics_ByAgeAllocation : Graphics
+    {
+        public Graphics_ByAgeAllocation()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace AxOpenXML_Part2_dll
+{
+    public class NumberSeqFormHandler : Object_
+    {
+        public NumberSeqFormHandler()
+        {
+        }
+    }
+}
