@@ -1,5 +1,3 @@
-using Microsoft.Dynamics.Ax.Xpp;
-
 namespace AxOpenXML_Part2_dll
 {
     /// <summary>

@@ -1,5 +1,4 @@
 namespace AxOpenXML_Part2_dll {
-    using Microsoft.Dynamics.Ax.Xpp;
 
     /// <summary>
     /// Values are set explicitly, so they must stay as listed to match the stored numbers.

@@ -1,5 +1,4 @@
 namespace AxOpenXML_Part2_dll {
-    using Microsoft.Dynamics.Ax.Xpp;
 
     /// <summary>
     /// Auto is 0, so it is the value of a default-initialised field.

@@ -1,5 +1,4 @@
 namespace AxOpenXML_Part2_dll {
-    using Microsoft.Dynamics.Ax.Xpp;
 
     /// <summary>
     /// None is 0 and sits apart from No, so an unset value is not read as No.

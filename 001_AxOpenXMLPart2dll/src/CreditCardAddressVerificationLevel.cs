@@ -1,5 +1,4 @@
 namespace AxOpenXML_Part2_dll {
-    using Microsoft.Dynamics.Ax.Xpp;
 
     /// <summary>
     /// BillingPostalCode is 3 and BillingAddress is 2; declaration order is not value order, so

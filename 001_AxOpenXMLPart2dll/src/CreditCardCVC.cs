@@ -1,5 +1,4 @@
 namespace AxOpenXML_Part2_dll {
-    using Microsoft.Dynamics.Ax.Xpp;
 
     /// <summary>
     /// None is 0 and differs from No, so a default value means unset rather than No.

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using Microsoft.Dynamics.AX.ManagedInterop;
+using Object = System.Object;
 
 namespace AxOpenXML_Part2_dll
 {

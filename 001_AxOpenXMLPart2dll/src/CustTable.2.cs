@@ -35,9 +35,9 @@ namespace AxOpenXML_Part2_dll
 				// The per-property event runs after the shared OnPropertyChanged call. Handlers on
 				// the shared notification therefore always run before handlers attached to this
 				// property's own event. The null test skips the raise when nothing is subscribed.
-				if (ax != null)
+				if (SuppItemGroupIdChanged != null)
 				{
-					ax(this, new PropertyChangedEventArgs("SuppItemGroupId"));
+					SuppItemGroupIdChanged(this, new PropertyChangedEventArgs("SuppItemGroupId"));
 				}
 			}
 		}
@@ -58,9 +58,9 @@ namespace AxOpenXML_Part2_dll
 				// this class. Keep that order if the body changes.
 				this.set_Field("GiroTypeInterestNote", value);
 				this.OnPropertyChanged("GiroTypeInterestNote");
-				if (ay != null)
+				if (GiroTypeInterestNoteChanged != null)
 				{
-					ay(this, new PropertyChangedEventArgs("GiroTypeInterestNote"));
+					GiroTypeInterestNoteChanged(this, new PropertyChangedEventArgs("GiroTypeInterestNote"));
 				}
 			}
 		}
@@ -76,9 +76,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("TaxLicenseNum", value);
 				this.OnPropertyChanged("TaxLicenseNum");
-				if (az != null)
+				if (TaxLicenseNumChanged != null)
 				{
-					az(this, new PropertyChangedEventArgs("TaxLicenseNum"));
+					TaxLicenseNumChanged(this, new PropertyChangedEventArgs("TaxLicenseNum"));
 				}
 			}
 		}
@@ -94,9 +94,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("WebSalesOrderDisplay", value);
 				this.OnPropertyChanged("WebSalesOrderDisplay");
-				if (ba != null)
+				if (WebSalesOrderDisplayChanged != null)
 				{
-					ba(this, new PropertyChangedEventArgs("WebSalesOrderDisplay"));
+					WebSalesOrderDisplayChanged(this, new PropertyChangedEventArgs("WebSalesOrderDisplay"));
 				}
 			}
 		}
@@ -112,9 +112,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("PaymSpec", value);
 				this.OnPropertyChanged("PaymSpec");
-				if (bb != null)
+				if (PaymSpecChanged != null)
 				{
-					bb(this, new PropertyChangedEventArgs("PaymSpec"));
+					PaymSpecChanged(this, new PropertyChangedEventArgs("PaymSpec"));
 				}
 			}
 		}
@@ -130,9 +130,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("BankCentralBankPurposeText", value);
 				this.OnPropertyChanged("BankCentralBankPurposeText");
-				if (bc != null)
+				if (BankCentralBankPurposeTextChanged != null)
 				{
-					bc(this, new PropertyChangedEventArgs("BankCentralBankPurposeText"));
+					BankCentralBankPurposeTextChanged(this, new PropertyChangedEventArgs("BankCentralBankPurposeText"));
 				}
 			}
 		}
@@ -148,9 +148,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("BankCentralBankPurposeCode", value);
 				this.OnPropertyChanged("BankCentralBankPurposeCode");
-				if (bd != null)
+				if (BankCentralBankPurposeCodeChanged != null)
 				{
-					bd(this, new PropertyChangedEventArgs("BankCentralBankPurposeCode"));
+					BankCentralBankPurposeCodeChanged(this, new PropertyChangedEventArgs("BankCentralBankPurposeCode"));
 				}
 			}
 		}

@@ -3,11 +3,12 @@ namespace AxOpenXML_Part2_dll
     using System;
     using System.ComponentModel;
     using Microsoft.Dynamics.AX.ManagedInterop;
+    using Container = Microsoft.Dynamics.AX.ManagedInterop.Container;
 
     /// <summary>
     /// The embedded C# class for the CustTable table.
     /// </summary>
-    public partial class CustTable : Microsoft.Dynamics.AX.ManagedInterop.Common
+    public partial class CustTable : Common
     {
         /// <summary> 
         /// Define the field BirthCountyCode_IT.
@@ -35,12 +36,12 @@ namespace AxOpenXML_Part2_dll
                 // There is no comparison with the old value, so assigning the same value still
                 // writes the field and raises both notifications. Bound views may refresh even
                 // though nothing visibly changed.
-                if (this.PropertyChanged != null)
+                if (this.dj != null)
                 {
                     // The event argument carries the property name, which equals the field name.
                     // Bindings match on this exact text, so it must change whenever the property
                     // is renamed.
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("BirthCountyCode_IT"));
+                    this.dj(this, new PropertyChangedEventArgs("BirthCountyCode_IT"));
                 }
             }
         }
@@ -65,9 +66,9 @@ namespace AxOpenXML_Part2_dll
                 // assignment.
                 this.set_Field("BirthDate_IT", (object)value);
                 this.OnPropertyChanged("BirthDate_IT");
-                if (this.PropertyChanged != null)
+                if (this.dk != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("BirthDate_IT"));
+                    this.dk(this, new PropertyChangedEventArgs("BirthDate_IT"));
                 }
             }
         }
@@ -88,9 +89,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("BirthPlace_IT", (object)value);
                 this.OnPropertyChanged("BirthPlace_IT");
-                if (this.PropertyChanged != null)
+                if (this.dl != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("BirthPlace_IT"));
+                    this.dl(this, new PropertyChangedEventArgs("BirthPlace_IT"));
                 }
             }
         }
@@ -114,9 +115,9 @@ namespace AxOpenXML_Part2_dll
                 // NoYes that matches no named member.
                 this.set_Field("EInvoice", (object)value);
                 this.OnPropertyChanged("EInvoice");
-                if (this.PropertyChanged != null)
+                if (this.dm != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("EInvoice"));
+                    this.dm(this, new PropertyChangedEventArgs("EInvoice"));
                 }
             }
         }
@@ -139,9 +140,9 @@ namespace AxOpenXML_Part2_dll
                 // belongs to the record, or to callers, not to this setter.
                 this.set_Field("CCMNum_BR", (object)value);
                 this.OnPropertyChanged("CCMNum_BR");
-                if (this.PropertyChanged != null)
+                if (this.dn != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("CCMNum_BR"));
+                    this.dn(this, new PropertyChangedEventArgs("CCMNum_BR"));
                 }
             }
         }
@@ -160,9 +161,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CNPJCPFNum_BR", (object)value);
                 this.OnPropertyChanged("CNPJCPFNum_BR");
-                if (this.PropertyChanged != null)
+                if (this.dq != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("CNPJCPFNum_BR"));
+                    this.dq(this, new PropertyChangedEventArgs("CNPJCPFNum_BR"));
                 }
             }
         }
@@ -181,9 +182,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("PBACustGroupId", (object)value);
                 this.OnPropertyChanged("PBACustGroupId");
-                if (this.PropertyChanged != null)
+                if (this.dr != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("PBACustGroupId"));
+                    this.dr(this, new PropertyChangedEventArgs("PBACustGroupId"));
                 }
             }
         }
@@ -202,9 +203,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("IENum_BR", (object)value);
                 this.OnPropertyChanged("IENum_BR");
-                if (this.PropertyChanged != null)
+                if (this.ds != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("IENum_BR"));
+                    this.ds(this, new PropertyChangedEventArgs("IENum_BR"));
                 }
             }
         }
@@ -223,9 +224,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("SuframaNumber_BR", (object)value);
                 this.OnPropertyChanged("SuframaNumber_BR");
-                if (this.PropertyChanged != null)
+                if (this.dt != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("SuframaNumber_BR"));
+                    this.dt(this, new PropertyChangedEventArgs("SuframaNumber_BR"));
                 }
             }
         }
@@ -246,9 +247,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("Suframa_BR", (object)value);
                 this.OnPropertyChanged("Suframa_BR");
-                if (this.PropertyChanged != null)
+                if (this.du != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("Suframa_BR"));
+                    this.du(this, new PropertyChangedEventArgs("Suframa_BR"));
                 }
             }
         }
@@ -267,9 +268,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CustFinalUser_BR", (object)value);
                 this.OnPropertyChanged("CustFinalUser_BR");
-                if (this.PropertyChanged != null)
+                if (this.dv != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("CustFinalUser_BR"));
+                    this.dv(this, new PropertyChangedEventArgs("CustFinalUser_BR"));
                 }
             }
         }
@@ -288,9 +289,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("InterestCode_BR", (object)value);
                 this.OnPropertyChanged("InterestCode_BR");
-                if (this.PropertyChanged != null)
+                if (this.dw != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("InterestCode_BR"));
+                    this.dw(this, new PropertyChangedEventArgs("InterestCode_BR"));
                 }
             }
         }
@@ -309,9 +310,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("FineCode_BR", (object)value);
                 this.OnPropertyChanged("FineCode_BR");
-                if (this.PropertyChanged != null)
+                if (this.dx != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("FineCode_BR"));
+                    this.dx(this, new PropertyChangedEventArgs("FineCode_BR"));
                 }
             }
         }
@@ -330,9 +331,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("SuframaPISCOFINS_BR", (object)value);
                 this.OnPropertyChanged("SuframaPISCOFINS_BR");
-                if (this.PropertyChanged != null)
+                if (this.dy != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("SuframaPISCOFINS_BR"));
+                    this.dy(this, new PropertyChangedEventArgs("SuframaPISCOFINS_BR"));
                 }
             }
         }
@@ -351,9 +352,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("TaxWithholdCalculate_TH", (object)value);
                 this.OnPropertyChanged("TaxWithholdCalculate_TH");
-                if (this.PropertyChanged != null)
+                if (this.dz != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("TaxWithholdCalculate_TH"));
+                    this.dz(this, new PropertyChangedEventArgs("TaxWithholdCalculate_TH"));
                 }
             }
         }
@@ -372,9 +373,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("TaxWithholdGroup_TH", (object)value);
                 this.OnPropertyChanged("TaxWithholdGroup_TH");
-                if (this.PropertyChanged != null)
+                if (this.ea != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("TaxWithholdGroup_TH"));
+                    this.ea(this, new PropertyChangedEventArgs("TaxWithholdGroup_TH"));
                 }
             }
         }
@@ -397,9 +398,9 @@ namespace AxOpenXML_Part2_dll
                 // days in a month are not rejected here.
                 this.set_Field("ConsDay_JP", (object)value);
                 this.OnPropertyChanged("ConsDay_JP");
-                if (this.PropertyChanged != null)
+                if (this.eb != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("ConsDay_JP"));
+                    this.eb(this, new PropertyChangedEventArgs("ConsDay_JP"));
                 }
             }
         }
@@ -418,9 +419,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("NIT_BR", (object)value);
                 this.OnPropertyChanged("NIT_BR");
-                if (this.PropertyChanged != null)
+                if (this.ec != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("NIT_BR"));
+                    this.ec(this, new PropertyChangedEventArgs("NIT_BR"));
                 }
             }
         }
@@ -439,9 +440,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("INSSCEI_BR", (object)value);
                 this.OnPropertyChanged("INSSCEI_BR");
-                if (this.PropertyChanged != null)
+                if (this.ed != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("INSSCEI_BR"));
+                    this.ed(this, new PropertyChangedEventArgs("INSSCEI_BR"));
                 }
             }
         }
@@ -460,9 +461,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CNAE_BR", (object)value);
                 this.OnPropertyChanged("CNAE_BR");
-                if (this.PropertyChanged != null)
+                if (this.ee != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("CNAE_BR"));
+                    this.ee(this, new PropertyChangedEventArgs("CNAE_BR"));
                 }
             }
         }
@@ -481,9 +482,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ICMSContributor_BR", (object)value);
                 this.OnPropertyChanged("ICMSContributor_BR");
-                if (this.PropertyChanged != null)
+                if (this.ef != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("ICMSContributor_BR"));
+                    this.ef(this, new PropertyChangedEventArgs("ICMSContributor_BR"));
                 }
             }
         }
@@ -502,9 +503,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ServiceCodeOnDlvAddress_BR", (object)value);
                 this.OnPropertyChanged("ServiceCodeOnDlvAddress_BR");
-                if (this.PropertyChanged != null)
+                if (this.eg != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("ServiceCodeOnDlvAddress_BR"));
+                    this.eg(this, new PropertyChangedEventArgs("ServiceCodeOnDlvAddress_BR"));
                 }
             }
         }
@@ -528,9 +529,9 @@ namespace AxOpenXML_Part2_dll
                 // Whatever reads the field must accept that boxed form.
                 this.set_Field("InventProfileType_RU", (object)value);
                 this.OnPropertyChanged("InventProfileType_RU");
-                if (this.PropertyChanged != null)
+                if (this.eh != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("InventProfileType_RU"));
+                    this.eh(this, new PropertyChangedEventArgs("InventProfileType_RU"));
                 }
             }
         }
@@ -549,9 +550,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("InventProfileId_RU", (object)value);
                 this.OnPropertyChanged("InventProfileId_RU");
-                if (this.PropertyChanged != null)
+                if (this.InventProfileId_RUChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("InventProfileId_RU"));
+                    this.InventProfileId_RUChanged(this, new PropertyChangedEventArgs("InventProfileId_RU"));
                 }
             }
         }
@@ -570,9 +571,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("TaxWithholdCalculate_IN", (object)value);
                 this.OnPropertyChanged("TaxWithholdCalculate_IN");
-                if (this.PropertyChanged != null)
+                if (this.TaxWithholdCalculate_INChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("TaxWithholdCalculate_IN"));
+                    this.TaxWithholdCalculate_INChanged(this, new PropertyChangedEventArgs("TaxWithholdCalculate_IN"));
                 }
             }
         }
@@ -591,9 +592,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("UnitedVATInvoice_LT", (object)value);
                 this.OnPropertyChanged("UnitedVATInvoice_LT");
-                if (this.PropertyChanged != null)
+                if (this.UnitedVATInvoice_LTChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("UnitedVATInvoice_LT"));
+                    this.UnitedVATInvoice_LTChanged(this, new PropertyChangedEventArgs("UnitedVATInvoice_LT"));
                 }
             }
         }
@@ -612,9 +613,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("EnterpriseCode", (object)value);
                 this.OnPropertyChanged("EnterpriseCode");
-                if (this.PropertyChanged != null)
+                if (this.EnterpriseCodeChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("EnterpriseCode"));
+                    this.EnterpriseCodeChanged(this, new PropertyChangedEventArgs("EnterpriseCode"));
                 }
             }
         }
@@ -633,9 +634,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CommercialRegisterSection", (object)value);
                 this.OnPropertyChanged("CommercialRegisterSection");
-                if (this.PropertyChanged != null)
+                if (this.CommercialRegisterSectionChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("CommercialRegisterSection"));
+                    this.CommercialRegisterSectionChanged(this, new PropertyChangedEventArgs("CommercialRegisterSection"));
                 }
             }
         }
@@ -654,9 +655,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CommercialRegisterInsetNumber", (object)value);
                 this.OnPropertyChanged("CommercialRegisterInsetNumber");
-                if (this.PropertyChanged != null)
+                if (this.CommercialRegisterInsetNumberChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("CommercialRegisterInsetNumber"));
+                    this.CommercialRegisterInsetNumberChanged(this, new PropertyChangedEventArgs("CommercialRegisterInsetNumber"));
                 }
             }
         }
@@ -675,9 +676,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CommercialRegister", (object)value);
                 this.OnPropertyChanged("CommercialRegister");
-                if (this.PropertyChanged != null)
+                if (this.CommercialRegisterChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("CommercialRegister"));
+                    this.CommercialRegisterChanged(this, new PropertyChangedEventArgs("CommercialRegister"));
                 }
             }
         }
@@ -696,9 +697,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("RegNum_W", (object)value);
                 this.OnPropertyChanged("RegNum_W");
-                if (this.PropertyChanged != null)
+                if (this.RegNum_WChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("RegNum_W"));
+                    this.RegNum_WChanged(this, new PropertyChangedEventArgs("RegNum_W"));
                 }
             }
         }
@@ -717,9 +718,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("IsResident_LV", (object)value);
                 this.OnPropertyChanged("IsResident_LV");
-                if (this.PropertyChanged != null)
+                if (this.IsResident_LVChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("IsResident_LV"));
+                    this.IsResident_LVChanged(this, new PropertyChangedEventArgs("IsResident_LV"));
                 }
             }
         }
@@ -738,9 +739,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("IntBank_LV", (object)value);
                 this.OnPropertyChanged("IntBank_LV");
-                if (this.PropertyChanged != null)
+                if (this.IntBank_LVChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("IntBank_LV"));
+                    this.IntBank_LVChanged(this, new PropertyChangedEventArgs("IntBank_LV"));
                 }
             }
         }
@@ -759,9 +760,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("PaymentReference_EE", (object)value);
                 this.OnPropertyChanged("PaymentReference_EE");
-                if (this.PropertyChanged != null)
+                if (this.PaymentReference_EEChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("PaymentReference_EE"));
+                    this.PaymentReference_EEChanged(this, new PropertyChangedEventArgs("PaymentReference_EE"));
                 }
             }
         }
@@ -780,9 +781,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("PackageDepositExcempt_PL", (object)value);
                 this.OnPropertyChanged("PackageDepositExcempt_PL");
-                if (this.PropertyChanged != null)
+                if (this.PackageDepositExcempt_PLChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("PackageDepositExcempt_PL"));
+                    this.PackageDepositExcempt_PLChanged(this, new PropertyChangedEventArgs("PackageDepositExcempt_PL"));
                 }
             }
         }
@@ -803,9 +804,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("FedNonFedIndicator", (object)value);
                 this.OnPropertyChanged("FedNonFedIndicator");
-                if (this.PropertyChanged != null)
+                if (this.FedNonFedIndicatorChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("FedNonFedIndicator"));
+                    this.FedNonFedIndicatorChanged(this, new PropertyChangedEventArgs("FedNonFedIndicator"));
                 }
             }
         }
@@ -824,9 +825,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("IRS1099CIndicator", (object)value);
                 this.OnPropertyChanged("IRS1099CIndicator");
-                if (this.PropertyChanged != null)
+                if (this.IRS1099CIndicatorChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("IRS1099CIndicator"));
+                    this.IRS1099CIndicatorChanged(this, new PropertyChangedEventArgs("IRS1099CIndicator"));
                 }
             }
         }
@@ -845,9 +846,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("AgencyLocationCode", (object)value);
                 this.OnPropertyChanged("AgencyLocationCode");
-                if (this.PropertyChanged != null)
+                if (this.AgencyLocationCodeChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("AgencyLocationCode"));
+                    this.AgencyLocationCodeChanged(this, new PropertyChangedEventArgs("AgencyLocationCode"));
                 }
             }
         }
@@ -866,9 +867,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("FederalComments", (object)value);
                 this.OnPropertyChanged("FederalComments");
-                if (this.PropertyChanged != null)
+                if (this.FederalCommentsChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("FederalComments"));
+                    this.FederalCommentsChanged(this, new PropertyChangedEventArgs("FederalComments"));
                 }
             }
         }
@@ -887,9 +888,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("usePurchRequest", (object)value);
                 this.OnPropertyChanged("usePurchRequest");
-                if (this.PropertyChanged != null)
+                if (this.usePurchRequestChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("usePurchRequest"));
+                    this.usePurchRequestChanged(this, new PropertyChangedEventArgs("usePurchRequest"));
                 }
             }
         }
@@ -908,9 +909,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("MCRMergedParent", (object)value);
                 this.OnPropertyChanged("MCRMergedParent");
-                if (this.PropertyChanged != null)
+                if (this.MCRMergedParentChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("MCRMergedParent"));
+                    this.MCRMergedParentChanged(this, new PropertyChangedEventArgs("MCRMergedParent"));
                 }
             }
         }
@@ -929,9 +930,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("MCRMergedRoot", (object)value);
                 this.OnPropertyChanged("MCRMergedRoot");
-                if (this.PropertyChanged != null)
+                if (this.MCRMergedRootChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("MCRMergedRoot"));
+                    this.MCRMergedRootChanged(this, new PropertyChangedEventArgs("MCRMergedRoot"));
                 }
             }
         }
@@ -950,9 +951,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("Affiliated_RU", (object)value);
                 this.OnPropertyChanged("Affiliated_RU");
-                if (this.PropertyChanged != null)
+                if (this.Affiliated_RUChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("Affiliated_RU"));
+                    this.Affiliated_RUChanged(this, new PropertyChangedEventArgs("Affiliated_RU"));
                 }
             }
         }
@@ -975,9 +976,9 @@ namespace AxOpenXML_Part2_dll
                 // check the range.
                 this.set_Field("CashDiscBaseDays", (object)value);
                 this.OnPropertyChanged("CashDiscBaseDays");
-                if (this.PropertyChanged != null)
+                if (this.CashDiscBaseDaysChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("CashDiscBaseDays"));
+                    this.CashDiscBaseDaysChanged(this, new PropertyChangedEventArgs("CashDiscBaseDays"));
                 }
             }
         }
@@ -1000,9 +1001,9 @@ namespace AxOpenXML_Part2_dll
                 // expects 32 bits would need its own conversion.
                 this.set_Field("CustTradingPartnerCode", (object)value);
                 this.OnPropertyChanged("CustTradingPartnerCode");
-                if (this.PropertyChanged != null)
+                if (this.CustTradingPartnerCodeChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("CustTradingPartnerCode"));
+                    this.CustTradingPartnerCodeChanged(this, new PropertyChangedEventArgs("CustTradingPartnerCode"));
                 }
             }
         }
@@ -1023,9 +1024,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CustWhtContributionType_BR", (object)value);
                 this.OnPropertyChanged("CustWhtContributionType_BR");
-                if (this.PropertyChanged != null)
+                if (this.CustWhtContributionType_BRChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("CustWhtContributionType_BR"));
+                    this.CustWhtContributionType_BRChanged(this, new PropertyChangedEventArgs("CustWhtContributionType_BR"));
                 }
             }
         }
@@ -1048,9 +1049,9 @@ namespace AxOpenXML_Part2_dll
                 // all-zero Guid unless callers prevent it.
                 this.set_Field("DAXIntegrationId", (object)value);
                 this.OnPropertyChanged("DAXIntegrationId");
-                if (this.PropertyChanged != null)
+                if (this.DAXIntegrationIdChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("DAXIntegrationId"));
+                    this.DAXIntegrationIdChanged(this, new PropertyChangedEventArgs("DAXIntegrationId"));
                 }
             }
         }
@@ -1073,9 +1074,9 @@ namespace AxOpenXML_Part2_dll
                 // it against other records.
                 this.set_Field("DefaultDirectDebitMandate", (object)value);
                 this.OnPropertyChanged("DefaultDirectDebitMandate");
-                if (this.PropertyChanged != null)
+                if (this.DefaultDirectDebitMandateChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("DefaultDirectDebitMandate"));
+                    this.DefaultDirectDebitMandateChanged(this, new PropertyChangedEventArgs("DefaultDirectDebitMandate"));
                 }
             }
         }
@@ -1094,9 +1095,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("DefaultInventStatusId", (object)value);
                 this.OnPropertyChanged("DefaultInventStatusId");
-                if (this.PropertyChanged != null)
+                if (this.DefaultInventStatusIdChanged != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("DefaultInventStatusId"));
+                    this.DefaultInventStatusIdChanged(this, new PropertyChangedEventArgs("DefaultInventStatusId"));
                 }
             }
         }
@@ -1115,9 +1116,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("EntryCertificateRequired_W", (object)value);
                 this.OnPropertyChanged("EntryCertificateRequired_W");
-                if (this.PropertyChanged != null)
+                if (this.fi != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("EntryCertificateRequired_W"));
+                    this.fi(this, new PropertyChangedEventArgs("EntryCertificateRequired_W"));
                 }
             }
         }
@@ -1136,9 +1137,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ExportSales_PL", (object)value);
                 this.OnPropertyChanged("ExportSales_PL");
-                if (this.PropertyChanged != null)
+                if (this.fj != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("ExportSales_PL"));
+                    this.fj(this, new PropertyChangedEventArgs("ExportSales_PL"));
                 }
             }
         }
@@ -1157,9 +1158,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ExpressBillOfLading", (object)value);
                 this.OnPropertyChanged("ExpressBillOfLading");
-                if (this.PropertyChanged != null)
+                if (this.fk != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("ExpressBillOfLading"));
+                    this.fk(this, new PropertyChangedEventArgs("ExpressBillOfLading"));
                 }
             }
         }
@@ -1180,9 +1181,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("FiscalDocType_PL", (object)value);
                 this.OnPropertyChanged("FiscalDocType_PL");
-                if (this.PropertyChanged != null)
+                if (this.fl != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("FiscalDocType_PL"));
+                    this.fl(this, new PropertyChangedEventArgs("FiscalDocType_PL"));
                 }
             }
         }
@@ -1201,9 +1202,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ForeignResident_RU", (object)value);
                 this.OnPropertyChanged("ForeignResident_RU");
-                if (this.PropertyChanged != null)
+                if (this.fm != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("ForeignResident_RU"));
+                    this.fm(this, new PropertyChangedEventArgs("ForeignResident_RU"));
                 }
             }
         }
@@ -1222,9 +1223,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("GenerateIncomingFiscalDocument_BR", (object)value);
                 this.OnPropertyChanged("GenerateIncomingFiscalDocument_BR");
-                if (this.PropertyChanged != null)
+                if (this.fn != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("GenerateIncomingFiscalDocument_BR"));
+                    this.fn(this, new PropertyChangedEventArgs("GenerateIncomingFiscalDocument_BR"));
                 }
             }
         }
@@ -1249,9 +1250,9 @@ namespace AxOpenXML_Part2_dll
                 // both must stay as shown.
                 this.set_Field("InvoicePostingType_RU", (object)value);
                 this.OnPropertyChanged("InvoicePostingType_RU");
-                if (this.PropertyChanged != null)
+                if (this.fo != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("InvoicePostingType_RU"));
+                    this.fo(this, new PropertyChangedEventArgs("InvoicePostingType_RU"));
                 }
             }
         }
@@ -1270,9 +1271,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("IssueOwnEntryCertificate_W", (object)value);
                 this.OnPropertyChanged("IssueOwnEntryCertificate_W");
-                if (this.PropertyChanged != null)
+                if (this.fp != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("IssueOwnEntryCertificate_W"));
+                    this.fp(this, new PropertyChangedEventArgs("IssueOwnEntryCertificate_W"));
                 }
             }
         }
@@ -1291,9 +1292,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("IssuerCountry_HU", (object)value);
                 this.OnPropertyChanged("IssuerCountry_HU");
-                if (this.PropertyChanged != null)
+                if (this.fq != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("IssuerCountry_HU"));
+                    this.fq(this, new PropertyChangedEventArgs("IssuerCountry_HU"));
                 }
             }
         }
@@ -1314,9 +1315,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("LvPaymTransCodes", (object)value);
                 this.OnPropertyChanged("LvPaymTransCodes");
-                if (this.PropertyChanged != null)
+                if (this.fr != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("LvPaymTransCodes"));
+                    this.fr(this, new PropertyChangedEventArgs("LvPaymTransCodes"));
                 }
             }
         }
@@ -1335,9 +1336,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("MandatoryVatDate_PL", (object)value);
                 this.OnPropertyChanged("MandatoryVatDate_PL");
-                if (this.PropertyChanged != null)
+                if (this.fs != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("MandatoryVatDate_PL"));
+                    this.fs(this, new PropertyChangedEventArgs("MandatoryVatDate_PL"));
                 }
             }
         }
@@ -1365,9 +1366,9 @@ namespace AxOpenXML_Part2_dll
                 // Raising notifications after the write keeps the same order as every other field,
                 // so code that reacts to this property's change sees the new Container.
                 this.OnPropertyChanged("PackedExtensions");
-                if (this.PropertyChanged != null)
+                if (this.ft != null)
                 {
-                    this.PropertyChanged(this, new PropertyChangedEventArgs("PackedExtensions"));
+                    this.ft(this, new PropertyChangedEventArgs("PackedExtensions"));
                 }
             }
         }

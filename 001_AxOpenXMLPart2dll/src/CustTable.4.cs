@@ -10,7 +10,6 @@ namespace AxOpenXML_Part2_dll
     /// <summary>
     /// The CustTable table is used to store information about your customers.
     /// </summary>
-    [TableAttribute()]
     public partial class CustTable : Common
     {
         

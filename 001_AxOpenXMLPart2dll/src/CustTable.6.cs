@@ -4,8 +4,6 @@ namespace AxOpenXML_Part2_dll
     using System.Collections.Generic;
     using System.ComponentModel;
     using Microsoft.Dynamics.AX.Framework.Linq.Data;
-    using Microsoft.Dynamics.AX.Framework.Linq.Data.Sql;
-    using Microsoft.Dynamics.AX.Framework.Tools.MetaModel.Core;
     using Microsoft.Dynamics.AX.ManagedInterop;
     
     

@@ -8,30 +8,30 @@ namespace AxOpenXML_Part2_dll
         /// delegate after the shared OnPropertyChanged call, so a subscriber on a single field is
         /// told only about that field.
         /// </summary>
-        private System.ComponentModel.PropertyChangedEventHandler AccountNumEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler InvoiceAccountEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler CustGroupEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler LineDiscEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler PaymTermIdEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler CashDiscEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler CurrencyEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler InterCompanyAutoCreateOrdersEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler SalesGroupEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler BlockedEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler OneTimeCustomerEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler AccountStatementEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler CreditMaxEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler MandatoryCreditLimitEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler VendAccountEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler PriceGroupEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler MultiLineDiscEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler EndDiscEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler VATNumEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler InventLocationEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler DlvTermEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler DlvModeEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler MarkupGroupEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler ClearingPeriodEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler e;
+        private System.ComponentModel.PropertyChangedEventHandler f;
+        private System.ComponentModel.PropertyChangedEventHandler g;
+        private System.ComponentModel.PropertyChangedEventHandler h;
+        private System.ComponentModel.PropertyChangedEventHandler i;
+        private System.ComponentModel.PropertyChangedEventHandler j;
+        private System.ComponentModel.PropertyChangedEventHandler k;
+        private System.ComponentModel.PropertyChangedEventHandler l;
+        private System.ComponentModel.PropertyChangedEventHandler m;
+        private System.ComponentModel.PropertyChangedEventHandler n;
+        private System.ComponentModel.PropertyChangedEventHandler o;
+        private System.ComponentModel.PropertyChangedEventHandler p;
+        private System.ComponentModel.PropertyChangedEventHandler q;
+        private System.ComponentModel.PropertyChangedEventHandler s;
+        private System.ComponentModel.PropertyChangedEventHandler t;
+        private System.ComponentModel.PropertyChangedEventHandler u;
+        private System.ComponentModel.PropertyChangedEventHandler v;
+        private System.ComponentModel.PropertyChangedEventHandler w;
+        private System.ComponentModel.PropertyChangedEventHandler x;
+        private System.ComponentModel.PropertyChangedEventHandler y;
+        private System.ComponentModel.PropertyChangedEventHandler z;
+        private System.ComponentModel.PropertyChangedEventHandler aa;
+        private System.ComponentModel.PropertyChangedEventHandler ab;
+        private System.ComponentModel.PropertyChangedEventHandler ac;
         private System.ComponentModel.PropertyChangedEventHandler FreightZoneEventHandlers;
         private System.ComponentModel.PropertyChangedEventHandler CreditRatingEventHandlers;
         private System.ComponentModel.PropertyChangedEventHandler TaxGroupEventHandlers;
@@ -88,102 +88,105 @@ namespace AxOpenXML_Part2_dll
         private System.ComponentModel.PropertyChangedEventHandler EndDiscOrigEventHandlers;
         private System.ComponentModel.PropertyChangedEventHandler InvoiceProjOnCompletionEventHandlers;
         /// <summary>
-        /// The numbered TableEventHandlers fields are never read or invoked by any member shown
-        /// here, so assigning them has no effect on these setters.
+        /// The fields below hold the subscribers of the events in the other parts of CustTable; the
+        /// setters in CustTable.2.cs, CustTable.3.cs and CustTable.4.cs invoke them.
         /// </summary>
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers1;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers2;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers3;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers4;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers5;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers6;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers7;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers8;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers9;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers10;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers11;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers12;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers13;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers14;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers15;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers16;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers17;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers18;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers19;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers20;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers21;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers22;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers23;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers24;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers25;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers26;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers27;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers28;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers29;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers30;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers31;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers32;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers33;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers34;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers35;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers36;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers37;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers38;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers39;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers40;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers41;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers42;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers43;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers44;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers45;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers46;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers47;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers48;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers49;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers50;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers51;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers52;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers53;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers54;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers55;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers56;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers57;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers58;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers59;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers60;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers61;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers62;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers63;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers64;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers65;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers66;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers67;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers68;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers69;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers70;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers71;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers72;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers73;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers74;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers75;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers76;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers77;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers78;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers79;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers80;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers81;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers82;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers83;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers84;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers85;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers86;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers87;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers88;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers89;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers90;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers91;
-        private System.ComponentModel.PropertyChangedEventHandler TableEventHandlers92;
+        private System.ComponentModel.PropertyChangedEventHandler be;
+        private System.ComponentModel.PropertyChangedEventHandler bf;
+        private System.ComponentModel.PropertyChangedEventHandler bg;
+        private System.ComponentModel.PropertyChangedEventHandler bh;
+        private System.ComponentModel.PropertyChangedEventHandler bi;
+        private System.ComponentModel.PropertyChangedEventHandler bj;
+        private System.ComponentModel.PropertyChangedEventHandler bk;
+        private System.ComponentModel.PropertyChangedEventHandler bl;
+        private System.ComponentModel.PropertyChangedEventHandler bm;
+        private System.ComponentModel.PropertyChangedEventHandler bn;
+        private System.ComponentModel.PropertyChangedEventHandler bo;
+        private System.ComponentModel.PropertyChangedEventHandler bp;
+        private System.ComponentModel.PropertyChangedEventHandler bq;
+        private System.ComponentModel.PropertyChangedEventHandler br;
+        private System.ComponentModel.PropertyChangedEventHandler bs;
+        private System.ComponentModel.PropertyChangedEventHandler bt;
+        private System.ComponentModel.PropertyChangedEventHandler bu;
+        private System.ComponentModel.PropertyChangedEventHandler bv;
+        private System.ComponentModel.PropertyChangedEventHandler bw;
+        private System.ComponentModel.PropertyChangedEventHandler bx;
+        private System.ComponentModel.PropertyChangedEventHandler bz;
+        private System.ComponentModel.PropertyChangedEventHandler ca;
+        private System.ComponentModel.PropertyChangedEventHandler cb;
+        private System.ComponentModel.PropertyChangedEventHandler cc;
+        private System.ComponentModel.PropertyChangedEventHandler cd;
+        private System.ComponentModel.PropertyChangedEventHandler ce;
+        private System.ComponentModel.PropertyChangedEventHandler cf;
+        private System.ComponentModel.PropertyChangedEventHandler cg;
+        private System.ComponentModel.PropertyChangedEventHandler ch;
+        private System.ComponentModel.PropertyChangedEventHandler ci;
+        private System.ComponentModel.PropertyChangedEventHandler cj;
+        private System.ComponentModel.PropertyChangedEventHandler ck;
+        private System.ComponentModel.PropertyChangedEventHandler cl;
+        private System.ComponentModel.PropertyChangedEventHandler cm;
+        private System.ComponentModel.PropertyChangedEventHandler cn;
+        private System.ComponentModel.PropertyChangedEventHandler co;
+        private System.ComponentModel.PropertyChangedEventHandler cp;
+        private System.ComponentModel.PropertyChangedEventHandler cq;
+        private System.ComponentModel.PropertyChangedEventHandler cr;
+        private System.ComponentModel.PropertyChangedEventHandler cs;
+        private System.ComponentModel.PropertyChangedEventHandler cu;
+        private System.ComponentModel.PropertyChangedEventHandler cv;
+        private System.ComponentModel.PropertyChangedEventHandler cw;
+        private System.ComponentModel.PropertyChangedEventHandler cx;
+        private System.ComponentModel.PropertyChangedEventHandler cy;
+        private System.ComponentModel.PropertyChangedEventHandler cz;
+        private System.ComponentModel.PropertyChangedEventHandler da;
+        private System.ComponentModel.PropertyChangedEventHandler db;
+        private System.ComponentModel.PropertyChangedEventHandler dc;
+        private System.ComponentModel.PropertyChangedEventHandler dd;
+        private System.ComponentModel.PropertyChangedEventHandler de;
+        private System.ComponentModel.PropertyChangedEventHandler df;
+        private System.ComponentModel.PropertyChangedEventHandler dg;
+        private System.ComponentModel.PropertyChangedEventHandler dh;
+        private System.ComponentModel.PropertyChangedEventHandler di;
+        private System.ComponentModel.PropertyChangedEventHandler dj;
+        private System.ComponentModel.PropertyChangedEventHandler dk;
+        private System.ComponentModel.PropertyChangedEventHandler dl;
+        private System.ComponentModel.PropertyChangedEventHandler dm;
+        private System.ComponentModel.PropertyChangedEventHandler dn;
+        private System.ComponentModel.PropertyChangedEventHandler dq;
+        private System.ComponentModel.PropertyChangedEventHandler dr;
+        private System.ComponentModel.PropertyChangedEventHandler ds;
+        private System.ComponentModel.PropertyChangedEventHandler dt;
+        private System.ComponentModel.PropertyChangedEventHandler du;
+        private System.ComponentModel.PropertyChangedEventHandler dv;
+        private System.ComponentModel.PropertyChangedEventHandler dw;
+        private System.ComponentModel.PropertyChangedEventHandler dx;
+        private System.ComponentModel.PropertyChangedEventHandler dy;
+        private System.ComponentModel.PropertyChangedEventHandler dz;
+        private System.ComponentModel.PropertyChangedEventHandler ea;
+        private System.ComponentModel.PropertyChangedEventHandler eb;
+        private System.ComponentModel.PropertyChangedEventHandler ec;
+        private System.ComponentModel.PropertyChangedEventHandler ed;
+        private System.ComponentModel.PropertyChangedEventHandler ee;
+        private System.ComponentModel.PropertyChangedEventHandler ef;
+        private System.ComponentModel.PropertyChangedEventHandler eg;
+        private System.ComponentModel.PropertyChangedEventHandler eh;
+        private System.ComponentModel.PropertyChangedEventHandler fi;
+        private System.ComponentModel.PropertyChangedEventHandler fj;
+        private System.ComponentModel.PropertyChangedEventHandler fk;
+        private System.ComponentModel.PropertyChangedEventHandler fl;
+        private System.ComponentModel.PropertyChangedEventHandler fm;
+        private System.ComponentModel.PropertyChangedEventHandler fn;
+        private System.ComponentModel.PropertyChangedEventHandler fo;
+        private System.ComponentModel.PropertyChangedEventHandler fp;
+        private System.ComponentModel.PropertyChangedEventHandler fq;
+        private System.ComponentModel.PropertyChangedEventHandler fr;
+        private System.ComponentModel.PropertyChangedEventHandler fs;
+        private System.ComponentModel.PropertyChangedEventHandler ft;
+        private System.ComponentModel.PropertyChangedEventHandler fu;
+        private System.ComponentModel.PropertyChangedEventHandler fv;
+        private System.ComponentModel.PropertyChangedEventHandler fw;
+        private System.ComponentModel.PropertyChangedEventHandler fx;
+        private System.ComponentModel.PropertyChangedEventHandler fy;
+        private System.ComponentModel.PropertyChangedEventHandler fz;
         /// <summary>
         /// The parameterless constructor binds this instance to the table named by cTableName,
         /// which the base type resolves; the instance holds no record data until fields are set or
@@ -233,11 +236,11 @@ namespace AxOpenXML_Part2_dll
                 // The null check allows a field with no subscribers; it reads the delegate field
                 // twice, so a handler removed on another thread between the check and the call
                 // could cause a null dereference.
-                if ((this.AccountNumEventHandlers != null))
+                if ((this.e != null))
                 {
                     // A new PropertyChangedEventArgs is created on every assignment, carrying the
                     // column name, which here matches the property name.
-                    this.AccountNumEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("AccountNum"));
+                    this.e(this, new System.ComponentModel.PropertyChangedEventArgs("AccountNum"));
                 }
             }
         }
@@ -252,9 +255,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("InvoiceAccount", value);
                 this.OnPropertyChanged("InvoiceAccount");
-                if ((this.InvoiceAccountEventHandlers != null))
+                if ((this.f != null))
                 {
-                    this.InvoiceAccountEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("InvoiceAccount"));
+                    this.f(this, new System.ComponentModel.PropertyChangedEventArgs("InvoiceAccount"));
                 }
             }
         }
@@ -273,9 +276,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CustGroup", value);
                 this.OnPropertyChanged("CustGroup");
-                if ((this.CustGroupEventHandlers != null))
+                if ((this.g != null))
                 {
-                    this.CustGroupEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("CustGroup"));
+                    this.g(this, new System.ComponentModel.PropertyChangedEventArgs("CustGroup"));
                 }
             }
         }
@@ -290,9 +293,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("LineDisc", value);
                 this.OnPropertyChanged("LineDisc");
-                if ((this.LineDiscEventHandlers != null))
+                if ((this.h != null))
                 {
-                    this.LineDiscEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("LineDisc"));
+                    this.h(this, new System.ComponentModel.PropertyChangedEventArgs("LineDisc"));
                 }
             }
         }
@@ -307,9 +310,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("PaymTermId", value);
                 this.OnPropertyChanged("PaymTermId");
-                if ((this.PaymTermIdEventHandlers != null))
+                if ((this.i != null))
                 {
-                    this.PaymTermIdEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("PaymTermId"));
+                    this.i(this, new System.ComponentModel.PropertyChangedEventArgs("PaymTermId"));
                 }
             }
         }
@@ -324,9 +327,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CashDisc", value);
                 this.OnPropertyChanged("CashDisc");
-                if ((this.CashDiscEventHandlers != null))
+                if ((this.j != null))
                 {
-                    this.CashDiscEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("CashDisc"));
+                    this.j(this, new System.ComponentModel.PropertyChangedEventArgs("CashDisc"));
                 }
             }
         }
@@ -341,9 +344,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("Currency", value);
                 this.OnPropertyChanged("Currency");
-                if ((this.CurrencyEventHandlers != null))
+                if ((this.k != null))
                 {
-                    this.CurrencyEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("Currency"));
+                    this.k(this, new System.ComponentModel.PropertyChangedEventArgs("Currency"));
                 }
             }
         }
@@ -364,9 +367,9 @@ namespace AxOpenXML_Part2_dll
                 // value exactly as given, with no check that it is a defined member.
                 this.set_Field("InterCompanyAutoCreateOrders", value);
                 this.OnPropertyChanged("InterCompanyAutoCreateOrders");
-                if ((this.InterCompanyAutoCreateOrdersEventHandlers != null))
+                if ((this.l != null))
                 {
-                    this.InterCompanyAutoCreateOrdersEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("InterCompanyAutoCreateOrders"));
+                    this.l(this, new System.ComponentModel.PropertyChangedEventArgs("InterCompanyAutoCreateOrders"));
                 }
             }
         }
@@ -381,9 +384,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("SalesGroup", value);
                 this.OnPropertyChanged("SalesGroup");
-                if ((this.SalesGroupEventHandlers != null))
+                if ((this.m != null))
                 {
-                    this.SalesGroupEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("SalesGroup"));
+                    this.m(this, new System.ComponentModel.PropertyChangedEventArgs("SalesGroup"));
                 }
             }
         }
@@ -405,9 +408,9 @@ namespace AxOpenXML_Part2_dll
                 // the defined CustVendorBlocked members is written as it stands.
                 this.set_Field("Blocked", value);
                 this.OnPropertyChanged("Blocked");
-                if ((this.BlockedEventHandlers != null))
+                if ((this.n != null))
                 {
-                    this.BlockedEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("Blocked"));
+                    this.n(this, new System.ComponentModel.PropertyChangedEventArgs("Blocked"));
                 }
             }
         }
@@ -422,9 +425,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("OneTimeCustomer", value);
                 this.OnPropertyChanged("OneTimeCustomer");
-                if ((this.OneTimeCustomerEventHandlers != null))
+                if ((this.o != null))
                 {
-                    this.OneTimeCustomerEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("OneTimeCustomer"));
+                    this.o(this, new System.ComponentModel.PropertyChangedEventArgs("OneTimeCustomer"));
                 }
             }
         }
@@ -443,9 +446,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("AccountStatement", value);
                 this.OnPropertyChanged("AccountStatement");
-                if ((this.AccountStatementEventHandlers != null))
+                if ((this.p != null))
                 {
-                    this.AccountStatementEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("AccountStatement"));
+                    this.p(this, new System.ComponentModel.PropertyChangedEventArgs("AccountStatement"));
                 }
             }
         }
@@ -467,9 +470,9 @@ namespace AxOpenXML_Part2_dll
                 // given.
                 this.set_Field("CreditMax", value);
                 this.OnPropertyChanged("CreditMax");
-                if ((this.CreditMaxEventHandlers != null))
+                if ((this.q != null))
                 {
-                    this.CreditMaxEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("CreditMax"));
+                    this.q(this, new System.ComponentModel.PropertyChangedEventArgs("CreditMax"));
                 }
             }
         }
@@ -484,9 +487,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("MandatoryCreditLimit", value);
                 this.OnPropertyChanged("MandatoryCreditLimit");
-                if ((this.MandatoryCreditLimitEventHandlers != null))
+                if ((this.s != null))
                 {
-                    this.MandatoryCreditLimitEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("MandatoryCreditLimit"));
+                    this.s(this, new System.ComponentModel.PropertyChangedEventArgs("MandatoryCreditLimit"));
                 }
             }
         }
@@ -501,9 +504,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("VendAccount", value);
                 this.OnPropertyChanged("VendAccount");
-                if ((this.VendAccountEventHandlers != null))
+                if ((this.t != null))
                 {
-                    this.VendAccountEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("VendAccount"));
+                    this.t(this, new System.ComponentModel.PropertyChangedEventArgs("VendAccount"));
                 }
             }
         }
@@ -518,9 +521,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("PriceGroup", value);
                 this.OnPropertyChanged("PriceGroup");
-                if ((this.PriceGroupEventHandlers != null))
+                if ((this.u != null))
                 {
-                    this.PriceGroupEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("PriceGroup"));
+                    this.u(this, new System.ComponentModel.PropertyChangedEventArgs("PriceGroup"));
                 }
             }
         }
@@ -535,9 +538,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("MultiLineDisc", value);
                 this.OnPropertyChanged("MultiLineDisc");
-                if ((this.MultiLineDiscEventHandlers != null))
+                if ((this.v != null))
                 {
-                    this.MultiLineDiscEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("MultiLineDisc"));
+                    this.v(this, new System.ComponentModel.PropertyChangedEventArgs("MultiLineDisc"));
                 }
             }
         }
@@ -552,9 +555,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("EndDisc", value);
                 this.OnPropertyChanged("EndDisc");
-                if ((this.EndDiscEventHandlers != null))
+                if ((this.w != null))
                 {
-                    this.EndDiscEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("EndDisc"));
+                    this.w(this, new System.ComponentModel.PropertyChangedEventArgs("EndDisc"));
                 }
             }
         }
@@ -569,9 +572,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("VATNum", value);
                 this.OnPropertyChanged("VATNum");
-                if ((this.VATNumEventHandlers != null))
+                if ((this.x != null))
                 {
-                    this.VATNumEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("VATNum"));
+                    this.x(this, new System.ComponentModel.PropertyChangedEventArgs("VATNum"));
                 }
             }
         }
@@ -586,9 +589,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("InventLocation", value);
                 this.OnPropertyChanged("InventLocation");
-                if ((this.InventLocationEventHandlers != null))
+                if ((this.y != null))
                 {
-                    this.InventLocationEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("InventLocation"));
+                    this.y(this, new System.ComponentModel.PropertyChangedEventArgs("InventLocation"));
                 }
             }
         }
@@ -603,9 +606,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("DlvTerm", value);
                 this.OnPropertyChanged("DlvTerm");
-                if ((this.DlvTermEventHandlers != null))
+                if ((this.z != null))
                 {
-                    this.DlvTermEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("DlvTerm"));
+                    this.z(this, new System.ComponentModel.PropertyChangedEventArgs("DlvTerm"));
                 }
             }
         }
@@ -620,9 +623,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("DlvMode", value);
                 this.OnPropertyChanged("DlvMode");
-                if ((this.DlvModeEventHandlers != null))
+                if ((this.aa != null))
                 {
-                    this.DlvModeEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("DlvMode"));
+                    this.aa(this, new System.ComponentModel.PropertyChangedEventArgs("DlvMode"));
                 }
             }
         }
@@ -637,9 +640,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("MarkupGroup", value);
                 this.OnPropertyChanged("MarkupGroup");
-                if ((this.MarkupGroupEventHandlers != null))
+                if ((this.ab != null))
                 {
-                    this.MarkupGroupEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("MarkupGroup"));
+                    this.ab(this, new System.ComponentModel.PropertyChangedEventArgs("MarkupGroup"));
                 }
             }
         }
@@ -658,9 +661,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ClearingPeriod", value);
                 this.OnPropertyChanged("ClearingPeriod");
-                if ((this.ClearingPeriodEventHandlers != null))
+                if ((this.ac != null))
                 {
-                    this.ClearingPeriodEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("ClearingPeriod"));
+                    this.ac(this, new System.ComponentModel.PropertyChangedEventArgs("ClearingPeriod"));
                 }
             }
         }

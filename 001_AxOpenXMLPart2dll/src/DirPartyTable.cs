@@ -1,6 +1,7 @@
 namespace AxOpenXML_Part2_dll
 {
     using Microsoft.Dynamics.AX.ManagedInterop;
+    using Container = Microsoft.Dynamics.AX.ManagedInterop.Container;
     using System;
     using System.ComponentModel;
     using System.Globalization;

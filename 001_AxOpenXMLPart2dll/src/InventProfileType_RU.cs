@@ -1,5 +1,4 @@
 namespace AxOpenXML_Part2_dll {
-    using Microsoft.Dynamics.Ax.Xpp;
 
     /// <summary>
     /// Values jump from 1 to 41, 43 and 44, so they must not be renumbered or treated as a

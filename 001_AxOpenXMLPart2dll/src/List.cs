@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Microsoft.Dynamics.Ax.Xpp;
 
 namespace AxOpenXML_Part2_dll
 {

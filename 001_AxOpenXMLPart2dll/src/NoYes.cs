@@ -1,5 +1,4 @@
 namespace AxOpenXML_Part2_dll {
-    using Microsoft.Dynamics.Ax.Xpp;
 
     /// <summary>
     /// No is 0 and Yes is 1, so a cast from a bool-like 0 or 1 maps directly.

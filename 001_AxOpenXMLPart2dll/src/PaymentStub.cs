@@ -1,5 +1,4 @@
 namespace AxOpenXML_Part2_dll {
-    using Microsoft.Dynamics.Ax.Xpp;
 
     /// <summary>
     /// Values run 0 to 11 with no gaps; FIK762 (5) sits between the ESR entries, so neither names
