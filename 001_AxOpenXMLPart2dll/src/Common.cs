@@ -26,6 +26,32 @@ namespace AxOpenXML_Part2_dll
 		protected Common(Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName tableName) : base(tableName) {}
 		#endregion
 
+		#region Columns
+		public event System.ComponentModel.PropertyChangedEventHandler RecIdChanged;
+
+		/// <summary>
+		/// Every table has this column: the record's id, which foreign keys such as CustTable.Party
+		/// hold.
+		/// </summary>
+		[Microsoft.Dynamics.AX.ManagedInterop.Column]
+		public virtual System.Int64 RecId
+		{
+			get
+			{
+				return (System.Int64)this.get_Field("RecId");
+			}
+			set
+			{
+				this.set_Field("RecId", value);
+				this.OnPropertyChanged("RecId");
+				if (this.RecIdChanged != null)
+				{
+					this.RecIdChanged(this, new System.ComponentModel.PropertyChangedEventArgs("RecId"));
+				}
+			}
+		}
+		#endregion
+
 		#region Wrappers: Instance
 
 		#endregion

@@ -14,7 +14,7 @@ namespace AxOpenXML_Part2
             excelExport.exportProjTable(xlsxFilePath);
 
             // Opens through the shell's file association for .xlsx.
-            System.Diagnostics.Process.Start(xlsxFilePath);
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(xlsxFilePath) { UseShellExecute = true });
         }
     }
 }
