@@ -62,6 +62,22 @@ namespace AxOpenXML_Part2.Tests
         }
 
         [Fact]
+        public void EveryProxyCallsTheHostMethodsOfItsOwnTableOrClass()
+        {
+            LogOn("");
+            foreach (Type proxy in typeof(Common).Assembly.GetTypes()
+                .Where(type => type.IsSubclassOf(typeof(Microsoft.Dynamics.AX.ManagedInterop.Object)) && type.GetConstructor(Type.EmptyTypes) != null))
+            {
+                Microsoft.Dynamics.AX.ManagedInterop.Object instance = (Microsoft.Dynamics.AX.ManagedInterop.Object)Activator.CreateInstance(proxy);
+
+                MissingMethodException missing = Assert.Throws<MissingMethodException>(() => { instance.Call("find"); });
+
+                // Object_ stands for the X++ class Object.
+                Assert.Contains("'" + proxy.Name.TrimEnd('_') + ".find'", missing.Message);
+            }
+        }
+
+        [Fact]
         public void LabelId2StringReturnsTheLabelTextAndAnUnknownIdUnchanged()
         {
             LogOn("<Label id=\"@TST1\">Customer account</Label>");

@@ -5,8 +5,10 @@ namespace AxOpenXML_Part2_dll
     /// </summary>
     public class AxCustTable : AxInternalBase
     {
-        public AxCustTable()
+        public AxCustTable() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName))
         {
         }
+
+        private static string cClassName = "AxCustTable";
     }
 }

@@ -5,8 +5,10 @@ namespace AxOpenXML_Part2_dll
     /// </summary>
     public class CompanyInfo : OMInternalOrganization
     {
-        public CompanyInfo()
+        public CompanyInfo() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        private static string cTableName = "CompanyInfo";
     }
 }

@@ -2,8 +2,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class CustInterestJour : Common
     {
-        public CustInterestJour()
+        public CustInterestJour() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        private static string cTableName = "CustInterestJour";
     }
 }

@@ -2,8 +2,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class CustInvoiceJour : Common
     {
-        public CustInvoiceJour()
+        public CustInvoiceJour() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        private static string cTableName = "CustInvoiceJour";
     }
 }

@@ -2,8 +2,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class CustSettlement : Common
     {
-        public CustSettlement()
+        public CustSettlement() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        private static string cTableName = "CustSettlement";
     }
 }

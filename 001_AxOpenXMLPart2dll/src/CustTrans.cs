@@ -2,8 +2,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class CustTrans : Common
     {
-        public CustTrans()
+        public CustTrans() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        private static string cTableName = "CustTrans";
     }
 }

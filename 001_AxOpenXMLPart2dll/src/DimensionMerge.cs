@@ -2,8 +2,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class DimensionMerge : Object_
     {
-        public DimensionMerge()
+        public DimensionMerge() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName))
         {
         }
+
+        private static string cClassName = "DimensionMerge";
     }
 }

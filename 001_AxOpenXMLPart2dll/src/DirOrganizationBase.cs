@@ -6,8 +6,14 @@ namespace AxOpenXML_Part2_dll
     /// </summary>
     public class DirOrganizationBase : DirPartyTable
     {
-        public DirOrganizationBase()
+        public DirOrganizationBase() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        protected DirOrganizationBase(Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName tableName) : base(tableName)
+        {
+        }
+
+        private static string cTableName = "DirOrganizationBase";
     }
 }

@@ -6,8 +6,10 @@ namespace AxOpenXML_Part2_dll
     /// </summary>
     public class DirParty : Object_
     {
-        public DirParty()
+        public DirParty() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName))
         {
         }
+
+        private static string cClassName = "DirParty";
     }
 }

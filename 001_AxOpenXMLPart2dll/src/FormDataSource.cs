@@ -5,8 +5,10 @@ namespace AxOpenXML_Part2_dll
     /// </summary>
     public class FormDataSource : FormObjectSet
     {
-        public FormDataSource()
+        public FormDataSource() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName))
         {
         }
+
+        private static string cClassName = "FormDataSource";
     }
 }

@@ -5,8 +5,10 @@ namespace AxOpenXML_Part2_dll
     /// </summary>
     public class FormStringControl : FormControl
     {
-        public FormStringControl()
+        public FormStringControl() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName))
         {
         }
+
+        private static string cClassName = "FormStringControl";
     }
 }

@@ -5,8 +5,14 @@ namespace AxOpenXML_Part2_dll
     /// </summary>
     public class Graphics : RunBase
     {
-        public Graphics()
+        public Graphics() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName))
         {
         }
+
+        protected Graphics(Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName className) : base(className)
+        {
+        }
+
+        private static string cClassName = "Graphics";
     }
 }

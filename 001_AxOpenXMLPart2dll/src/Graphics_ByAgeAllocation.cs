@@ -5,8 +5,10 @@ namespace AxOpenXML_Part2_dll
     /// </summary>
     public class Graphics_ByAgeAllocation : Graphics
     {
-        public Graphics_ByAgeAllocation()
+        public Graphics_ByAgeAllocation() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName))
         {
         }
+
+        private static string cClassName = "Graphics_ByAgeAllocation";
     }
 }

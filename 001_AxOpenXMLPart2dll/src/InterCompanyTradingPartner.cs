@@ -2,8 +2,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class InterCompanyTradingPartner : Common
     {
-        public InterCompanyTradingPartner()
+        public InterCompanyTradingPartner() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        private static string cTableName = "InterCompanyTradingPartner";
     }
 }

@@ -4,8 +4,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class List : Object_
     {
-        public List()
+        public List() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName))
         {
         }
+
+        private static string cClassName = "List";
     }
 }

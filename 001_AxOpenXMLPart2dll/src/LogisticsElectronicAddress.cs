@@ -2,8 +2,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class LogisticsElectronicAddress : Common
     {
-        public LogisticsElectronicAddress()
+        public LogisticsElectronicAddress() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        private static string cTableName = "LogisticsElectronicAddress";
     }
 }

@@ -2,8 +2,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class LogisticsPostalAddress : Common
     {
-        public LogisticsPostalAddress()
+        public LogisticsPostalAddress() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        private static string cTableName = "LogisticsPostalAddress";
     }
 }

@@ -2,8 +2,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class MCRCustTable : Common
     {
-        public MCRCustTable()
+        public MCRCustTable() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        private static string cTableName = "MCRCustTable";
     }
 }

@@ -2,8 +2,10 @@ namespace AxOpenXML_Part2_dll
 {
     public class Map : Object_
     {
-        public Map()
+        public Map() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName))
         {
         }
+
+        private static string cClassName = "Map";
     }
 }

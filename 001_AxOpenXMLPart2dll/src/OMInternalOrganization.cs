@@ -5,8 +5,14 @@ namespace AxOpenXML_Part2_dll
     /// </summary>
     public class OMInternalOrganization : DirOrganizationBase
     {
-        public OMInternalOrganization()
+        public OMInternalOrganization() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cTableName))
         {
         }
+
+        protected OMInternalOrganization(Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName tableName) : base(tableName)
+        {
+        }
+
+        private static string cTableName = "OMInternalOrganization";
     }
 }

@@ -5,8 +5,14 @@ namespace AxOpenXML_Part2_dll
     /// </summary>
     public class RunBase : Object_
     {
-        public RunBase()
+        public RunBase() : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName))
         {
         }
+
+        protected RunBase(Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName className) : base(className)
+        {
+        }
+
+        private static string cClassName = "RunBase";
     }
 }
