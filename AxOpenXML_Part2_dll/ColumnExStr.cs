@@ -1,8 +1,8 @@
 namespace AxOpenXML_Part2_dll
 {
     /// <summary>
-    /// The column names of the CustTable fields that CustTable.3.cs maps; each equals its property's
-    /// and its field's name.
+    /// The column names of the CustTable fields that CustTable.ColumnsFromBirthCountyCode_IT.cs
+    /// maps; each equals its property's and its field's name.
     /// </summary>
     public static class ColumnExStr
     {

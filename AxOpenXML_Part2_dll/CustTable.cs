@@ -89,7 +89,9 @@ namespace AxOpenXML_Part2_dll
         private System.ComponentModel.PropertyChangedEventHandler InvoiceProjOnCompletionEventHandlers;
         /// <summary>
         /// The fields below hold the subscribers of the events in the other parts of CustTable; the
-        /// setters in CustTable.2.cs, CustTable.3.cs and CustTable.4.cs invoke them.
+        /// setters in CustTable.ColumnsFromSuppItemGroupId.cs,
+        /// CustTable.ColumnsFromBirthCountyCode_IT.cs and
+        /// CustTable.EventsFromAccountNum.ColumnsFromPassportNo_HU.cs invoke them.
         /// </summary>
         private System.ComponentModel.PropertyChangedEventHandler be;
         private System.ComponentModel.PropertyChangedEventHandler bf;
