@@ -36,12 +36,12 @@ namespace AxOpenXML_Part2_dll
                 // There is no comparison with the old value, so assigning the same value still
                 // writes the field and raises both notifications. Bound views may refresh even
                 // though nothing visibly changed.
-                if (this.dj != null)
+                if (this.BirthCountyCode_ITEventHandlers != null)
                 {
                     // The event argument carries the property name, which equals the field name.
                     // Bindings match on this exact text, so it must change whenever the property
                     // is renamed.
-                    this.dj(this, new PropertyChangedEventArgs("BirthCountyCode_IT"));
+                    this.BirthCountyCode_ITEventHandlers(this, new PropertyChangedEventArgs("BirthCountyCode_IT"));
                 }
             }
         }
@@ -66,9 +66,9 @@ namespace AxOpenXML_Part2_dll
                 // assignment.
                 this.set_Field("BirthDate_IT", (object)value);
                 this.OnPropertyChanged("BirthDate_IT");
-                if (this.dk != null)
+                if (this.BirthDate_ITEventHandlers != null)
                 {
-                    this.dk(this, new PropertyChangedEventArgs("BirthDate_IT"));
+                    this.BirthDate_ITEventHandlers(this, new PropertyChangedEventArgs("BirthDate_IT"));
                 }
             }
         }
@@ -89,9 +89,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("BirthPlace_IT", (object)value);
                 this.OnPropertyChanged("BirthPlace_IT");
-                if (this.dl != null)
+                if (this.BirthPlace_ITEventHandlers != null)
                 {
-                    this.dl(this, new PropertyChangedEventArgs("BirthPlace_IT"));
+                    this.BirthPlace_ITEventHandlers(this, new PropertyChangedEventArgs("BirthPlace_IT"));
                 }
             }
         }
@@ -115,9 +115,9 @@ namespace AxOpenXML_Part2_dll
                 // NoYes that matches no named member.
                 this.set_Field("EInvoice", (object)value);
                 this.OnPropertyChanged("EInvoice");
-                if (this.dm != null)
+                if (this.EInvoiceEventHandlers != null)
                 {
-                    this.dm(this, new PropertyChangedEventArgs("EInvoice"));
+                    this.EInvoiceEventHandlers(this, new PropertyChangedEventArgs("EInvoice"));
                 }
             }
         }
@@ -140,9 +140,9 @@ namespace AxOpenXML_Part2_dll
                 // belongs to the record, or to callers, not to this setter.
                 this.set_Field("CCMNum_BR", (object)value);
                 this.OnPropertyChanged("CCMNum_BR");
-                if (this.dn != null)
+                if (this.CCMNum_BREventHandlers != null)
                 {
-                    this.dn(this, new PropertyChangedEventArgs("CCMNum_BR"));
+                    this.CCMNum_BREventHandlers(this, new PropertyChangedEventArgs("CCMNum_BR"));
                 }
             }
         }
@@ -161,9 +161,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CNPJCPFNum_BR", (object)value);
                 this.OnPropertyChanged("CNPJCPFNum_BR");
-                if (this.dq != null)
+                if (this.CNPJCPFNum_BREventHandlers != null)
                 {
-                    this.dq(this, new PropertyChangedEventArgs("CNPJCPFNum_BR"));
+                    this.CNPJCPFNum_BREventHandlers(this, new PropertyChangedEventArgs("CNPJCPFNum_BR"));
                 }
             }
         }
@@ -182,9 +182,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("PBACustGroupId", (object)value);
                 this.OnPropertyChanged("PBACustGroupId");
-                if (this.dr != null)
+                if (this.PBACustGroupIdEventHandlers != null)
                 {
-                    this.dr(this, new PropertyChangedEventArgs("PBACustGroupId"));
+                    this.PBACustGroupIdEventHandlers(this, new PropertyChangedEventArgs("PBACustGroupId"));
                 }
             }
         }
@@ -203,9 +203,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("IENum_BR", (object)value);
                 this.OnPropertyChanged("IENum_BR");
-                if (this.ds != null)
+                if (this.IENum_BREventHandlers != null)
                 {
-                    this.ds(this, new PropertyChangedEventArgs("IENum_BR"));
+                    this.IENum_BREventHandlers(this, new PropertyChangedEventArgs("IENum_BR"));
                 }
             }
         }
@@ -224,9 +224,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("SuframaNumber_BR", (object)value);
                 this.OnPropertyChanged("SuframaNumber_BR");
-                if (this.dt != null)
+                if (this.SuframaNumber_BREventHandlers != null)
                 {
-                    this.dt(this, new PropertyChangedEventArgs("SuframaNumber_BR"));
+                    this.SuframaNumber_BREventHandlers(this, new PropertyChangedEventArgs("SuframaNumber_BR"));
                 }
             }
         }
@@ -247,9 +247,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("Suframa_BR", (object)value);
                 this.OnPropertyChanged("Suframa_BR");
-                if (this.du != null)
+                if (this.Suframa_BREventHandlers != null)
                 {
-                    this.du(this, new PropertyChangedEventArgs("Suframa_BR"));
+                    this.Suframa_BREventHandlers(this, new PropertyChangedEventArgs("Suframa_BR"));
                 }
             }
         }
@@ -268,9 +268,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CustFinalUser_BR", (object)value);
                 this.OnPropertyChanged("CustFinalUser_BR");
-                if (this.dv != null)
+                if (this.CustFinalUser_BREventHandlers != null)
                 {
-                    this.dv(this, new PropertyChangedEventArgs("CustFinalUser_BR"));
+                    this.CustFinalUser_BREventHandlers(this, new PropertyChangedEventArgs("CustFinalUser_BR"));
                 }
             }
         }
@@ -289,9 +289,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("InterestCode_BR", (object)value);
                 this.OnPropertyChanged("InterestCode_BR");
-                if (this.dw != null)
+                if (this.InterestCode_BREventHandlers != null)
                 {
-                    this.dw(this, new PropertyChangedEventArgs("InterestCode_BR"));
+                    this.InterestCode_BREventHandlers(this, new PropertyChangedEventArgs("InterestCode_BR"));
                 }
             }
         }
@@ -310,9 +310,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("FineCode_BR", (object)value);
                 this.OnPropertyChanged("FineCode_BR");
-                if (this.dx != null)
+                if (this.FineCode_BREventHandlers != null)
                 {
-                    this.dx(this, new PropertyChangedEventArgs("FineCode_BR"));
+                    this.FineCode_BREventHandlers(this, new PropertyChangedEventArgs("FineCode_BR"));
                 }
             }
         }
@@ -331,9 +331,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("SuframaPISCOFINS_BR", (object)value);
                 this.OnPropertyChanged("SuframaPISCOFINS_BR");
-                if (this.dy != null)
+                if (this.SuframaPISCOFINS_BREventHandlers != null)
                 {
-                    this.dy(this, new PropertyChangedEventArgs("SuframaPISCOFINS_BR"));
+                    this.SuframaPISCOFINS_BREventHandlers(this, new PropertyChangedEventArgs("SuframaPISCOFINS_BR"));
                 }
             }
         }
@@ -352,9 +352,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("TaxWithholdCalculate_TH", (object)value);
                 this.OnPropertyChanged("TaxWithholdCalculate_TH");
-                if (this.dz != null)
+                if (this.TaxWithholdCalculate_THEventHandlers != null)
                 {
-                    this.dz(this, new PropertyChangedEventArgs("TaxWithholdCalculate_TH"));
+                    this.TaxWithholdCalculate_THEventHandlers(this, new PropertyChangedEventArgs("TaxWithholdCalculate_TH"));
                 }
             }
         }
@@ -373,9 +373,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("TaxWithholdGroup_TH", (object)value);
                 this.OnPropertyChanged("TaxWithholdGroup_TH");
-                if (this.ea != null)
+                if (this.TaxWithholdGroup_THEventHandlers != null)
                 {
-                    this.ea(this, new PropertyChangedEventArgs("TaxWithholdGroup_TH"));
+                    this.TaxWithholdGroup_THEventHandlers(this, new PropertyChangedEventArgs("TaxWithholdGroup_TH"));
                 }
             }
         }
@@ -398,9 +398,9 @@ namespace AxOpenXML_Part2_dll
                 // days in a month are not rejected here.
                 this.set_Field("ConsDay_JP", (object)value);
                 this.OnPropertyChanged("ConsDay_JP");
-                if (this.eb != null)
+                if (this.ConsDay_JPEventHandlers != null)
                 {
-                    this.eb(this, new PropertyChangedEventArgs("ConsDay_JP"));
+                    this.ConsDay_JPEventHandlers(this, new PropertyChangedEventArgs("ConsDay_JP"));
                 }
             }
         }
@@ -419,9 +419,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("NIT_BR", (object)value);
                 this.OnPropertyChanged("NIT_BR");
-                if (this.ec != null)
+                if (this.NIT_BREventHandlers != null)
                 {
-                    this.ec(this, new PropertyChangedEventArgs("NIT_BR"));
+                    this.NIT_BREventHandlers(this, new PropertyChangedEventArgs("NIT_BR"));
                 }
             }
         }
@@ -440,9 +440,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("INSSCEI_BR", (object)value);
                 this.OnPropertyChanged("INSSCEI_BR");
-                if (this.ed != null)
+                if (this.INSSCEI_BREventHandlers != null)
                 {
-                    this.ed(this, new PropertyChangedEventArgs("INSSCEI_BR"));
+                    this.INSSCEI_BREventHandlers(this, new PropertyChangedEventArgs("INSSCEI_BR"));
                 }
             }
         }
@@ -461,9 +461,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CNAE_BR", (object)value);
                 this.OnPropertyChanged("CNAE_BR");
-                if (this.ee != null)
+                if (this.CNAE_BREventHandlers != null)
                 {
-                    this.ee(this, new PropertyChangedEventArgs("CNAE_BR"));
+                    this.CNAE_BREventHandlers(this, new PropertyChangedEventArgs("CNAE_BR"));
                 }
             }
         }
@@ -482,9 +482,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ICMSContributor_BR", (object)value);
                 this.OnPropertyChanged("ICMSContributor_BR");
-                if (this.ef != null)
+                if (this.ICMSContributor_BREventHandlers != null)
                 {
-                    this.ef(this, new PropertyChangedEventArgs("ICMSContributor_BR"));
+                    this.ICMSContributor_BREventHandlers(this, new PropertyChangedEventArgs("ICMSContributor_BR"));
                 }
             }
         }
@@ -503,9 +503,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ServiceCodeOnDlvAddress_BR", (object)value);
                 this.OnPropertyChanged("ServiceCodeOnDlvAddress_BR");
-                if (this.eg != null)
+                if (this.ServiceCodeOnDlvAddress_BREventHandlers != null)
                 {
-                    this.eg(this, new PropertyChangedEventArgs("ServiceCodeOnDlvAddress_BR"));
+                    this.ServiceCodeOnDlvAddress_BREventHandlers(this, new PropertyChangedEventArgs("ServiceCodeOnDlvAddress_BR"));
                 }
             }
         }
@@ -529,9 +529,9 @@ namespace AxOpenXML_Part2_dll
                 // Whatever reads the field must accept that boxed form.
                 this.set_Field("InventProfileType_RU", (object)value);
                 this.OnPropertyChanged("InventProfileType_RU");
-                if (this.eh != null)
+                if (this.InventProfileType_RUEventHandlers != null)
                 {
-                    this.eh(this, new PropertyChangedEventArgs("InventProfileType_RU"));
+                    this.InventProfileType_RUEventHandlers(this, new PropertyChangedEventArgs("InventProfileType_RU"));
                 }
             }
         }
@@ -1116,9 +1116,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("EntryCertificateRequired_W", (object)value);
                 this.OnPropertyChanged("EntryCertificateRequired_W");
-                if (this.fi != null)
+                if (this.EntryCertificateRequired_WEventHandlers != null)
                 {
-                    this.fi(this, new PropertyChangedEventArgs("EntryCertificateRequired_W"));
+                    this.EntryCertificateRequired_WEventHandlers(this, new PropertyChangedEventArgs("EntryCertificateRequired_W"));
                 }
             }
         }
@@ -1137,9 +1137,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ExportSales_PL", (object)value);
                 this.OnPropertyChanged("ExportSales_PL");
-                if (this.fj != null)
+                if (this.ExportSales_PLEventHandlers != null)
                 {
-                    this.fj(this, new PropertyChangedEventArgs("ExportSales_PL"));
+                    this.ExportSales_PLEventHandlers(this, new PropertyChangedEventArgs("ExportSales_PL"));
                 }
             }
         }
@@ -1158,9 +1158,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ExpressBillOfLading", (object)value);
                 this.OnPropertyChanged("ExpressBillOfLading");
-                if (this.fk != null)
+                if (this.ExpressBillOfLadingEventHandlers != null)
                 {
-                    this.fk(this, new PropertyChangedEventArgs("ExpressBillOfLading"));
+                    this.ExpressBillOfLadingEventHandlers(this, new PropertyChangedEventArgs("ExpressBillOfLading"));
                 }
             }
         }
@@ -1181,9 +1181,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("FiscalDocType_PL", (object)value);
                 this.OnPropertyChanged("FiscalDocType_PL");
-                if (this.fl != null)
+                if (this.FiscalDocType_PLEventHandlers != null)
                 {
-                    this.fl(this, new PropertyChangedEventArgs("FiscalDocType_PL"));
+                    this.FiscalDocType_PLEventHandlers(this, new PropertyChangedEventArgs("FiscalDocType_PL"));
                 }
             }
         }
@@ -1202,9 +1202,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ForeignResident_RU", (object)value);
                 this.OnPropertyChanged("ForeignResident_RU");
-                if (this.fm != null)
+                if (this.ForeignResident_RUEventHandlers != null)
                 {
-                    this.fm(this, new PropertyChangedEventArgs("ForeignResident_RU"));
+                    this.ForeignResident_RUEventHandlers(this, new PropertyChangedEventArgs("ForeignResident_RU"));
                 }
             }
         }
@@ -1223,9 +1223,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("GenerateIncomingFiscalDocument_BR", (object)value);
                 this.OnPropertyChanged("GenerateIncomingFiscalDocument_BR");
-                if (this.fn != null)
+                if (this.GenerateIncomingFiscalDocument_BREventHandlers != null)
                 {
-                    this.fn(this, new PropertyChangedEventArgs("GenerateIncomingFiscalDocument_BR"));
+                    this.GenerateIncomingFiscalDocument_BREventHandlers(this, new PropertyChangedEventArgs("GenerateIncomingFiscalDocument_BR"));
                 }
             }
         }
@@ -1250,9 +1250,9 @@ namespace AxOpenXML_Part2_dll
                 // both must stay as shown.
                 this.set_Field("InvoicePostingType_RU", (object)value);
                 this.OnPropertyChanged("InvoicePostingType_RU");
-                if (this.fo != null)
+                if (this.InvoicePostingType_RUEventHandlers != null)
                 {
-                    this.fo(this, new PropertyChangedEventArgs("InvoicePostingType_RU"));
+                    this.InvoicePostingType_RUEventHandlers(this, new PropertyChangedEventArgs("InvoicePostingType_RU"));
                 }
             }
         }
@@ -1271,9 +1271,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("IssueOwnEntryCertificate_W", (object)value);
                 this.OnPropertyChanged("IssueOwnEntryCertificate_W");
-                if (this.fp != null)
+                if (this.IssueOwnEntryCertificate_WEventHandlers != null)
                 {
-                    this.fp(this, new PropertyChangedEventArgs("IssueOwnEntryCertificate_W"));
+                    this.IssueOwnEntryCertificate_WEventHandlers(this, new PropertyChangedEventArgs("IssueOwnEntryCertificate_W"));
                 }
             }
         }
@@ -1292,9 +1292,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("IssuerCountry_HU", (object)value);
                 this.OnPropertyChanged("IssuerCountry_HU");
-                if (this.fq != null)
+                if (this.IssuerCountry_HUEventHandlers != null)
                 {
-                    this.fq(this, new PropertyChangedEventArgs("IssuerCountry_HU"));
+                    this.IssuerCountry_HUEventHandlers(this, new PropertyChangedEventArgs("IssuerCountry_HU"));
                 }
             }
         }
@@ -1315,9 +1315,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("LvPaymTransCodes", (object)value);
                 this.OnPropertyChanged("LvPaymTransCodes");
-                if (this.fr != null)
+                if (this.LvPaymTransCodesEventHandlers != null)
                 {
-                    this.fr(this, new PropertyChangedEventArgs("LvPaymTransCodes"));
+                    this.LvPaymTransCodesEventHandlers(this, new PropertyChangedEventArgs("LvPaymTransCodes"));
                 }
             }
         }
@@ -1336,9 +1336,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("MandatoryVatDate_PL", (object)value);
                 this.OnPropertyChanged("MandatoryVatDate_PL");
-                if (this.fs != null)
+                if (this.MandatoryVatDate_PLEventHandlers != null)
                 {
-                    this.fs(this, new PropertyChangedEventArgs("MandatoryVatDate_PL"));
+                    this.MandatoryVatDate_PLEventHandlers(this, new PropertyChangedEventArgs("MandatoryVatDate_PL"));
                 }
             }
         }
@@ -1366,9 +1366,9 @@ namespace AxOpenXML_Part2_dll
                 // Raising notifications after the write keeps the same order as every other field,
                 // so code that reacts to this property's change sees the new Container.
                 this.OnPropertyChanged("PackedExtensions");
-                if (this.ft != null)
+                if (this.PackedExtensionsEventHandlers != null)
                 {
-                    this.ft(this, new PropertyChangedEventArgs("PackedExtensions"));
+                    this.PackedExtensionsEventHandlers(this, new PropertyChangedEventArgs("PackedExtensions"));
                 }
             }
         }

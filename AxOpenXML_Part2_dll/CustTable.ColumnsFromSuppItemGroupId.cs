@@ -169,9 +169,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("InterCompanyAllowIndirectCreation", value);
 				this.OnPropertyChanged("InterCompanyAllowIndirectCreation");
-				if (be != null)
+				if (InterCompanyAllowIndirectCreationEventHandlers != null)
 				{
-					be(this, new PropertyChangedEventArgs("InterCompanyAllowIndirectCreation"));
+					InterCompanyAllowIndirectCreationEventHandlers(this, new PropertyChangedEventArgs("InterCompanyAllowIndirectCreation"));
 				}
 			}
 		}
@@ -187,9 +187,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("PackMaterialFeeLicenseNum", value);
 				this.OnPropertyChanged("PackMaterialFeeLicenseNum");
-				if (bf != null)
+				if (PackMaterialFeeLicenseNumEventHandlers != null)
 				{
-					bf(this, new PropertyChangedEventArgs("PackMaterialFeeLicenseNum"));
+					PackMaterialFeeLicenseNumEventHandlers(this, new PropertyChangedEventArgs("PackMaterialFeeLicenseNum"));
 				}
 			}
 		}
@@ -205,9 +205,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("TaxBorderNumber_FI", value);
 				this.OnPropertyChanged("TaxBorderNumber_FI");
-				if (bg != null)
+				if (TaxBorderNumber_FIEventHandlers != null)
 				{
-					bg(this, new PropertyChangedEventArgs("TaxBorderNumber_FI"));
+					TaxBorderNumber_FIEventHandlers(this, new PropertyChangedEventArgs("TaxBorderNumber_FI"));
 				}
 			}
 		}
@@ -223,9 +223,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("EinvoiceEANNum", value);
 				this.OnPropertyChanged("EinvoiceEANNum");
-				if (bh != null)
+				if (EinvoiceEANNumEventHandlers != null)
 				{
-					bh(this, new PropertyChangedEventArgs("EinvoiceEANNum"));
+					EinvoiceEANNumEventHandlers(this, new PropertyChangedEventArgs("EinvoiceEANNum"));
 				}
 			}
 		}
@@ -241,9 +241,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("FiscalCode", value);
 				this.OnPropertyChanged("FiscalCode");
-				if (bi != null)
+				if (FiscalCodeEventHandlers != null)
 				{
-					bi(this, new PropertyChangedEventArgs("FiscalCode"));
+					FiscalCodeEventHandlers(this, new PropertyChangedEventArgs("FiscalCode"));
 				}
 			}
 		}
@@ -259,9 +259,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("DlvReason", value);
 				this.OnPropertyChanged("DlvReason");
-				if (bj != null)
+				if (DlvReasonEventHandlers != null)
 				{
-					bj(this, new PropertyChangedEventArgs("DlvReason"));
+					DlvReasonEventHandlers(this, new PropertyChangedEventArgs("DlvReason"));
 				}
 			}
 		}
@@ -277,9 +277,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("ForecastDMPInclude", value);
 				this.OnPropertyChanged("ForecastDMPInclude");
-				if (bk != null)
+				if (ForecastDMPIncludeEventHandlers != null)
 				{
-					bk(this, new PropertyChangedEventArgs("ForecastDMPInclude"));
+					ForecastDMPIncludeEventHandlers(this, new PropertyChangedEventArgs("ForecastDMPInclude"));
 				}
 			}
 		}
@@ -295,9 +295,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("GiroTypeCollectionletter", value);
 				this.OnPropertyChanged("GiroTypeCollectionletter");
-				if (bl != null)
+				if (GiroTypeCollectionletterEventHandlers != null)
 				{
-					bl(this, new PropertyChangedEventArgs("GiroTypeCollectionletter"));
+					GiroTypeCollectionletterEventHandlers(this, new PropertyChangedEventArgs("GiroTypeCollectionletter"));
 				}
 			}
 		}
@@ -313,9 +313,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("SalesCalendarId", value);
 				this.OnPropertyChanged("SalesCalendarId");
-				if (bm != null)
+				if (SalesCalendarIdEventHandlers != null)
 				{
-					bm(this, new PropertyChangedEventArgs("SalesCalendarId"));
+					SalesCalendarIdEventHandlers(this, new PropertyChangedEventArgs("SalesCalendarId"));
 				}
 			}
 		}
@@ -331,9 +331,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("CustClassificationId", value);
 				this.OnPropertyChanged("CustClassificationId");
-				if (bn != null)
+				if (CustClassificationIdEventHandlers != null)
 				{
-					bn(this, new PropertyChangedEventArgs("CustClassificationId"));
+					CustClassificationIdEventHandlers(this, new PropertyChangedEventArgs("CustClassificationId"));
 				}
 			}
 		}
@@ -349,9 +349,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("InterCompanyDirectDelivery", value);
 				this.OnPropertyChanged("InterCompanyDirectDelivery");
-				if (bo != null)
+				if (InterCompanyDirectDeliveryEventHandlers != null)
 				{
-					bo(this, new PropertyChangedEventArgs("InterCompanyDirectDelivery"));
+					InterCompanyDirectDeliveryEventHandlers(this, new PropertyChangedEventArgs("InterCompanyDirectDelivery"));
 				}
 			}
 		}
@@ -367,9 +367,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("EnterpriseNumber", value);
 				this.OnPropertyChanged("EnterpriseNumber");
-				if (bp != null)
+				if (EnterpriseNumberEventHandlers != null)
 				{
-					bp(this, new PropertyChangedEventArgs("EnterpriseNumber"));
+					EnterpriseNumberEventHandlers(this, new PropertyChangedEventArgs("EnterpriseNumber"));
 				}
 			}
 		}
@@ -385,9 +385,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("ShipCarrierAccount", value);
 				this.OnPropertyChanged("ShipCarrierAccount");
-				if (bq != null)
+				if (ShipCarrierAccountEventHandlers != null)
 				{
-					bq(this, new PropertyChangedEventArgs("ShipCarrierAccount"));
+					ShipCarrierAccountEventHandlers(this, new PropertyChangedEventArgs("ShipCarrierAccount"));
 				}
 			}
 		}
@@ -403,9 +403,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("GiroTypeProjInvoice", value);
 				this.OnPropertyChanged("GiroTypeProjInvoice");
-				if (br != null)
+				if (GiroTypeProjInvoiceEventHandlers != null)
 				{
-					br(this, new PropertyChangedEventArgs("GiroTypeProjInvoice"));
+					GiroTypeProjInvoiceEventHandlers(this, new PropertyChangedEventArgs("GiroTypeProjInvoice"));
 				}
 			}
 		}
@@ -421,9 +421,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("InventSiteId", value);
 				this.OnPropertyChanged("InventSiteId");
-				if (bs != null)
+				if (InventSiteIdEventHandlers != null)
 				{
-					bs(this, new PropertyChangedEventArgs("InventSiteId"));
+					InventSiteIdEventHandlers(this, new PropertyChangedEventArgs("InventSiteId"));
 				}
 			}
 		}
@@ -439,9 +439,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("OrderEntryDeadlineGroupId", value);
 				this.OnPropertyChanged("OrderEntryDeadlineGroupId");
-				if (bt != null)
+				if (OrderEntryDeadlineGroupIdEventHandlers != null)
 				{
-					bt(this, new PropertyChangedEventArgs("OrderEntryDeadlineGroupId"));
+					OrderEntryDeadlineGroupIdEventHandlers(this, new PropertyChangedEventArgs("OrderEntryDeadlineGroupId"));
 				}
 			}
 		}
@@ -457,9 +457,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("ShipCarrierId", value);
 				this.OnPropertyChanged("ShipCarrierId");
-				if (bu != null)
+				if (ShipCarrierIdEventHandlers != null)
 				{
-					bu(this, new PropertyChangedEventArgs("ShipCarrierId"));
+					ShipCarrierIdEventHandlers(this, new PropertyChangedEventArgs("ShipCarrierId"));
 				}
 			}
 		}
@@ -475,9 +475,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("ShipCarrierFuelSurcharge", value);
 				this.OnPropertyChanged("ShipCarrierFuelSurcharge");
-				if (bv != null)
+				if (ShipCarrierFuelSurchargeEventHandlers != null)
 				{
-					bv(this, new PropertyChangedEventArgs("ShipCarrierFuelSurcharge"));
+					ShipCarrierFuelSurchargeEventHandlers(this, new PropertyChangedEventArgs("ShipCarrierFuelSurcharge"));
 				}
 			}
 		}
@@ -493,9 +493,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("ShipCarrierBlindShipment", value);
 				this.OnPropertyChanged("ShipCarrierBlindShipment");
-				if (bw != null)
+				if (ShipCarrierBlindShipmentEventHandlers != null)
 				{
-					bw(this, new PropertyChangedEventArgs("ShipCarrierBlindShipment"));
+					ShipCarrierBlindShipmentEventHandlers(this, new PropertyChangedEventArgs("ShipCarrierBlindShipment"));
 				}
 			}
 		}
@@ -511,9 +511,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("ShipCarrierAccountCode", value);
 				this.OnPropertyChanged("ShipCarrierAccountCode");
-				if (bx != null)
+				if (ShipCarrierAccountCodeEventHandlers != null)
 				{
-					bx(this, new PropertyChangedEventArgs("ShipCarrierAccountCode"));
+					ShipCarrierAccountCodeEventHandlers(this, new PropertyChangedEventArgs("ShipCarrierAccountCode"));
 				}
 			}
 		}
@@ -529,9 +529,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("GiroTypeFreeTextInvoice", value);
 				this.OnPropertyChanged("GiroTypeFreeTextInvoice");
-				if (bz != null)
+				if (GiroTypeFreeTextInvoiceEventHandlers != null)
 				{
-					bz(this, new PropertyChangedEventArgs("GiroTypeFreeTextInvoice"));
+					GiroTypeFreeTextInvoiceEventHandlers(this, new PropertyChangedEventArgs("GiroTypeFreeTextInvoice"));
 				}
 			}
 		}
@@ -549,9 +549,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("SyncEntityId", value);
 				this.OnPropertyChanged("SyncEntityId");
-				if (ca != null)
+				if (SyncEntityIdEventHandlers != null)
 				{
-					ca(this, new PropertyChangedEventArgs("SyncEntityId"));
+					SyncEntityIdEventHandlers(this, new PropertyChangedEventArgs("SyncEntityId"));
 				}
 			}
 		}
@@ -571,9 +571,9 @@ namespace AxOpenXML_Part2_dll
 				// ordering rule for versions has to be enforced by the caller.
 				this.set_Field("SyncVersion", value);
 				this.OnPropertyChanged("SyncVersion");
-				if (cb != null)
+				if (SyncVersionEventHandlers != null)
 				{
-					cb(this, new PropertyChangedEventArgs("SyncVersion"));
+					SyncVersionEventHandlers(this, new PropertyChangedEventArgs("SyncVersion"));
 				}
 			}
 		}
@@ -589,9 +589,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("Memo", value);
 				this.OnPropertyChanged("Memo");
-				if (cc != null)
+				if (MemoEventHandlers != null)
 				{
-					cc(this, new PropertyChangedEventArgs("Memo"));
+					MemoEventHandlers(this, new PropertyChangedEventArgs("Memo"));
 				}
 			}
 		}
@@ -607,9 +607,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("SalesDistrictId", value);
 				this.OnPropertyChanged("SalesDistrictId");
-				if (cd != null)
+				if (SalesDistrictIdEventHandlers != null)
 				{
-					cd(this, new PropertyChangedEventArgs("SalesDistrictId"));
+					SalesDistrictIdEventHandlers(this, new PropertyChangedEventArgs("SalesDistrictId"));
 				}
 			}
 		}
@@ -625,9 +625,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("SegmentId", value);
 				this.OnPropertyChanged("SegmentId");
-				if (ce != null)
+				if (SegmentIdEventHandlers != null)
 				{
-					ce(this, new PropertyChangedEventArgs("SegmentId"));
+					SegmentIdEventHandlers(this, new PropertyChangedEventArgs("SegmentId"));
 				}
 			}
 		}
@@ -643,9 +643,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("SubsegmentId", value);
 				this.OnPropertyChanged("SubsegmentId");
-				if (cf != null)
+				if (SubsegmentIdEventHandlers != null)
 				{
-					cf(this, new PropertyChangedEventArgs("SubsegmentId"));
+					SubsegmentIdEventHandlers(this, new PropertyChangedEventArgs("SubsegmentId"));
 				}
 			}
 		}
@@ -661,9 +661,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("RFIDItemTagging", value);
 				this.OnPropertyChanged("RFIDItemTagging");
-				if (cg != null)
+				if (RFIDItemTaggingEventHandlers != null)
 				{
-					cg(this, new PropertyChangedEventArgs("RFIDItemTagging"));
+					RFIDItemTaggingEventHandlers(this, new PropertyChangedEventArgs("RFIDItemTagging"));
 				}
 			}
 		}
@@ -679,9 +679,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("RFIDCaseTagging", value);
 				this.OnPropertyChanged("RFIDCaseTagging");
-				if (ch != null)
+				if (RFIDCaseTaggingEventHandlers != null)
 				{
-					ch(this, new PropertyChangedEventArgs("RFIDCaseTagging"));
+					RFIDCaseTaggingEventHandlers(this, new PropertyChangedEventArgs("RFIDCaseTagging"));
 				}
 			}
 		}
@@ -697,9 +697,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("RFIDPalletTagging", value);
 				this.OnPropertyChanged("RFIDPalletTagging");
-				if (ci != null)
+				if (RFIDPalletTaggingEventHandlers != null)
 				{
-					ci(this, new PropertyChangedEventArgs("RFIDPalletTagging"));
+					RFIDPalletTaggingEventHandlers(this, new PropertyChangedEventArgs("RFIDPalletTagging"));
 				}
 			}
 		}
@@ -715,9 +715,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("CompanyChainId", value);
 				this.OnPropertyChanged("CompanyChainId");
-				if (cj != null)
+				if (CompanyChainIdEventHandlers != null)
 				{
-					cj(this, new PropertyChangedEventArgs("CompanyChainId"));
+					CompanyChainIdEventHandlers(this, new PropertyChangedEventArgs("CompanyChainId"));
 				}
 			}
 		}
@@ -733,9 +733,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("CompanyIdSiret", value);
 				this.OnPropertyChanged("CompanyIdSiret");
-				if (ck != null)
+				if (CompanyIdSiretEventHandlers != null)
 				{
-					ck(this, new PropertyChangedEventArgs("CompanyIdSiret"));
+					CompanyIdSiretEventHandlers(this, new PropertyChangedEventArgs("CompanyIdSiret"));
 				}
 			}
 		}
@@ -754,9 +754,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("Party", value);
 				this.OnPropertyChanged("Party");
-				if (cl != null)
+				if (PartyEventHandlers != null)
 				{
-					cl(this, new PropertyChangedEventArgs("Party"));
+					PartyEventHandlers(this, new PropertyChangedEventArgs("Party"));
 				}
 			}
 		}
@@ -772,9 +772,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("IdentificationNumber", value);
 				this.OnPropertyChanged("IdentificationNumber");
-				if (cm != null)
+				if (IdentificationNumberEventHandlers != null)
 				{
-					cm(this, new PropertyChangedEventArgs("IdentificationNumber"));
+					IdentificationNumberEventHandlers(this, new PropertyChangedEventArgs("IdentificationNumber"));
 				}
 			}
 		}
@@ -793,9 +793,9 @@ namespace AxOpenXML_Part2_dll
 				// listeners may briefly see the new country with the old state.
 				this.set_Field("PartyCountry", value);
 				this.OnPropertyChanged("PartyCountry");
-				if (cn != null)
+				if (PartyCountryEventHandlers != null)
 				{
-					cn(this, new PropertyChangedEventArgs("PartyCountry"));
+					PartyCountryEventHandlers(this, new PropertyChangedEventArgs("PartyCountry"));
 				}
 			}
 		}
@@ -811,9 +811,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("PartyState", value);
 				this.OnPropertyChanged("PartyState");
-				if (co != null)
+				if (PartyStateEventHandlers != null)
 				{
-					co(this, new PropertyChangedEventArgs("PartyState"));
+					PartyStateEventHandlers(this, new PropertyChangedEventArgs("PartyState"));
 				}
 			}
 		}
@@ -829,9 +829,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("OrgId", value);
 				this.OnPropertyChanged("OrgId");
-				if (cp != null)
+				if (OrgIdEventHandlers != null)
 				{
-					cp(this, new PropertyChangedEventArgs("OrgId"));
+					OrgIdEventHandlers(this, new PropertyChangedEventArgs("OrgId"));
 				}
 			}
 		}
@@ -847,9 +847,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("PaymIdType", value);
 				this.OnPropertyChanged("PaymIdType");
-				if (cq != null)
+				if (PaymIdTypeEventHandlers != null)
 				{
-					cq(this, new PropertyChangedEventArgs("PaymIdType"));
+					PaymIdTypeEventHandlers(this, new PropertyChangedEventArgs("PaymIdType"));
 				}
 			}
 		}
@@ -865,9 +865,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("FactoringAccount", value);
 				this.OnPropertyChanged("FactoringAccount");
-				if (cr != null)
+				if (FactoringAccountEventHandlers != null)
 				{
-					cr(this, new PropertyChangedEventArgs("FactoringAccount"));
+					FactoringAccountEventHandlers(this, new PropertyChangedEventArgs("FactoringAccount"));
 				}
 			}
 		}
@@ -885,9 +885,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("DefaultDimension", value);
 				this.OnPropertyChanged("DefaultDimension");
-				if (cs != null)
+				if (DefaultDimensionEventHandlers != null)
 				{
-					cs(this, new PropertyChangedEventArgs("DefaultDimension"));
+					DefaultDimensionEventHandlers(this, new PropertyChangedEventArgs("DefaultDimension"));
 				}
 			}
 		}
@@ -903,9 +903,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("CustExcludeCollectionFee", value);
 				this.OnPropertyChanged("CustExcludeCollectionFee");
-				if (cu != null)
+				if (CustExcludeCollectionFeeEventHandlers != null)
 				{
-					cu(this, new PropertyChangedEventArgs("CustExcludeCollectionFee"));
+					CustExcludeCollectionFeeEventHandlers(this, new PropertyChangedEventArgs("CustExcludeCollectionFee"));
 				}
 			}
 		}
@@ -921,9 +921,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("CustExcludeInterestCharges", value);
 				this.OnPropertyChanged("CustExcludeInterestCharges");
-				if (cv != null)
+				if (CustExcludeInterestChargesEventHandlers != null)
 				{
-					cv(this, new PropertyChangedEventArgs("CustExcludeInterestCharges"));
+					CustExcludeInterestChargesEventHandlers(this, new PropertyChangedEventArgs("CustExcludeInterestCharges"));
 				}
 			}
 		}
@@ -939,9 +939,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("CompanyNAFCode", value);
 				this.OnPropertyChanged("CompanyNAFCode");
-				if (cw != null)
+				if (CompanyNAFCodeEventHandlers != null)
 				{
-					cw(this, new PropertyChangedEventArgs("CompanyNAFCode"));
+					CompanyNAFCodeEventHandlers(this, new PropertyChangedEventArgs("CompanyNAFCode"));
 				}
 			}
 		}
@@ -957,9 +957,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("BankCustPaymIdTable", value);
 				this.OnPropertyChanged("BankCustPaymIdTable");
-				if (cx != null)
+				if (BankCustPaymIdTableEventHandlers != null)
 				{
-					cx(this, new PropertyChangedEventArgs("BankCustPaymIdTable"));
+					BankCustPaymIdTableEventHandlers(this, new PropertyChangedEventArgs("BankCustPaymIdTable"));
 				}
 			}
 		}
@@ -975,9 +975,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("GiroTypeAccountStatement", value);
 				this.OnPropertyChanged("GiroTypeAccountStatement");
-				if (cy != null)
+				if (GiroTypeAccountStatementEventHandlers != null)
 				{
-					cy(this, new PropertyChangedEventArgs("GiroTypeAccountStatement"));
+					GiroTypeAccountStatementEventHandlers(this, new PropertyChangedEventArgs("GiroTypeAccountStatement"));
 				}
 			}
 		}
@@ -993,9 +993,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("MainContactWorker", value);
 				this.OnPropertyChanged("MainContactWorker");
-				if (cz != null)
+				if (MainContactWorkerEventHandlers != null)
 				{
-					cz(this, new PropertyChangedEventArgs("MainContactWorker"));
+					MainContactWorkerEventHandlers(this, new PropertyChangedEventArgs("MainContactWorker"));
 				}
 			}
 		}
@@ -1013,9 +1013,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("CreditCardAddressVerification", value);
 				this.OnPropertyChanged("CreditCardAddressVerification");
-				if (da != null)
+				if (CreditCardAddressVerificationEventHandlers != null)
 				{
-					da(this, new PropertyChangedEventArgs("CreditCardAddressVerification"));
+					CreditCardAddressVerificationEventHandlers(this, new PropertyChangedEventArgs("CreditCardAddressVerification"));
 				}
 			}
 		}
@@ -1034,9 +1034,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("CreditCardCVC", value);
 				this.OnPropertyChanged("CreditCardCVC");
-				if (db != null)
+				if (CreditCardCVCEventHandlers != null)
 				{
-					db(this, new PropertyChangedEventArgs("CreditCardCVC"));
+					CreditCardCVCEventHandlers(this, new PropertyChangedEventArgs("CreditCardCVC"));
 				}
 			}
 		}
@@ -1055,9 +1055,9 @@ namespace AxOpenXML_Part2_dll
 				// CreditCardAddressVerification or its level.
 				this.set_Field("CreditCardAddressVerificationVoid", value);
 				this.OnPropertyChanged("CreditCardAddressVerificationVoid");
-				if (dc != null)
+				if (CreditCardAddressVerificationVoidEventHandlers != null)
 				{
-					dc(this, new PropertyChangedEventArgs("CreditCardAddressVerificationVoid"));
+					CreditCardAddressVerificationVoidEventHandlers(this, new PropertyChangedEventArgs("CreditCardAddressVerificationVoid"));
 				}
 			}
 		}
@@ -1075,9 +1075,9 @@ namespace AxOpenXML_Part2_dll
 				// cast to this enum is stored and announced like any defined one.
 				this.set_Field("CreditCardAddressVerificationLevel", value);
 				this.OnPropertyChanged("CreditCardAddressVerificationLevel");
-				if (dd != null)
+				if (CreditCardAddressVerificationLevelEventHandlers != null)
 				{
-					dd(this, new PropertyChangedEventArgs("CreditCardAddressVerificationLevel"));
+					CreditCardAddressVerificationLevelEventHandlers(this, new PropertyChangedEventArgs("CreditCardAddressVerificationLevel"));
 				}
 			}
 		}
@@ -1098,9 +1098,9 @@ namespace AxOpenXML_Part2_dll
 				// same type, as long as nothing else writes this field with another type.
 				this.set_Field("CompanyType_MX", value);
 				this.OnPropertyChanged("CompanyType_MX");
-				if (de != null)
+				if (CompanyType_MXEventHandlers != null)
 				{
-					de(this, new PropertyChangedEventArgs("CompanyType_MX"));
+					CompanyType_MXEventHandlers(this, new PropertyChangedEventArgs("CompanyType_MX"));
 				}
 			}
 		}
@@ -1116,9 +1116,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("Rfc_MX", value);
 				this.OnPropertyChanged("Rfc_MX");
-				if (df != null)
+				if (Rfc_MXEventHandlers != null)
 				{
-					df(this, new PropertyChangedEventArgs("Rfc_MX"));
+					Rfc_MXEventHandlers(this, new PropertyChangedEventArgs("Rfc_MX"));
 				}
 			}
 		}
@@ -1134,9 +1134,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("Curp_MX", value);
 				this.OnPropertyChanged("Curp_MX");
-				if (dg != null)
+				if (Curp_MXEventHandlers != null)
 				{
-					dg(this, new PropertyChangedEventArgs("Curp_MX"));
+					Curp_MXEventHandlers(this, new PropertyChangedEventArgs("Curp_MX"));
 				}
 			}
 		}
@@ -1152,9 +1152,9 @@ namespace AxOpenXML_Part2_dll
 			{
 				this.set_Field("StateInscription_MX", value);
 				this.OnPropertyChanged("StateInscription_MX");
-				if (dh != null)
+				if (StateInscription_MXEventHandlers != null)
 				{
-					dh(this, new PropertyChangedEventArgs("StateInscription_MX"));
+					StateInscription_MXEventHandlers(this, new PropertyChangedEventArgs("StateInscription_MX"));
 				}
 			}
 		}
@@ -1174,9 +1174,9 @@ namespace AxOpenXML_Part2_dll
 				// list. Validation, if any, happens outside this setter.
 				this.set_Field("ResidenceForeignCountryRegionId_IT", value);
 				this.OnPropertyChanged("ResidenceForeignCountryRegionId_IT");
-				if (di != null)
+				if (ResidenceForeignCountryRegionId_ITEventHandlers != null)
 				{
-					di(this, new PropertyChangedEventArgs("ResidenceForeignCountryRegionId_IT"));
+					ResidenceForeignCountryRegionId_ITEventHandlers(this, new PropertyChangedEventArgs("ResidenceForeignCountryRegionId_IT"));
 				}
 			}
 		}

@@ -21,26 +21,26 @@ namespace AxOpenXML_Part2_dll
             {
                 // Take one snapshot of the field before the loop. Each failed CompareExchange
                 // refreshes this value, so a read on every pass would be redundant.
-                PropertyChangedEventHandler current = this.e;
+                PropertyChangedEventHandler current = this.AccountNumEventHandlers;
                 PropertyChangedEventHandler previous;
                 // Lock-free subscribe: Delegate.Combine builds a new immutable delegate list, and
-                // CompareExchange stores it only if this.e still holds the list it was built from.
+                // CompareExchange stores it only if this.AccountNumEventHandlers still holds the list it was built from.
                 // If another thread changed the field in between, CompareExchange returns that
                 // newer list, and the loop rebuilds from it so neither subscription is lost.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.e, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.AccountNumEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
                 // Snapshot for the remove loop. Removing a handler that was added twice takes out
                 // only its last occurrence, so each add needs its own remove.
-                PropertyChangedEventHandler current = this.e;
+                PropertyChangedEventHandler current = this.AccountNumEventHandlers;
                 PropertyChangedEventHandler previous;
                 // Lock-free unsubscribe, the same retry pattern as add. Delegate.Remove returns
                 // the list unchanged when the handler is absent, so the swap stores the same
                 // reference and the loop exits at once. Removing the last handler stores null,
                 // which the raising code must treat as "no subscribers".
-                do { previous = current; current = Interlocked.CompareExchange(ref this.e, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.AccountNumEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -49,20 +49,20 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.f;
+                PropertyChangedEventHandler current = this.InvoiceAccountEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same lock-free combine-and-swap as the other events, applied to this.f.
+                // Same lock-free combine-and-swap as the other events, applied to this.InvoiceAccountEventHandlers.
                 // Subscriptions to different columns never contend, because each event has its own
                 // backing field.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.f, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.InvoiceAccountEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.f;
+                PropertyChangedEventHandler current = this.InvoiceAccountEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same lock-free remove as the other events, applied to this.f.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.f, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                // Same lock-free remove as the other events, applied to this.InvoiceAccountEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.InvoiceAccountEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -71,19 +71,19 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.g;
+                PropertyChangedEventHandler current = this.CustGroupEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.g. Keep the read, the Combine and the
+                // Same retry pattern applied to this.CustGroupEventHandlers. Keep the read, the Combine and the
                 // CompareExchange on one field; mixing fields would let a swap succeed against the
                 // wrong list.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.g, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.CustGroupEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.g;
+                PropertyChangedEventHandler current = this.CustGroupEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.g, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.CustGroupEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -92,17 +92,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.h;
+                PropertyChangedEventHandler current = this.LineDiscEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.h.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.h, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.LineDiscEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.LineDiscEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.h;
+                PropertyChangedEventHandler current = this.LineDiscEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.h, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.LineDiscEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -111,17 +111,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.i;
+                PropertyChangedEventHandler current = this.PaymTermIdEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.i.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.i, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.PaymTermIdEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.PaymTermIdEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.i;
+                PropertyChangedEventHandler current = this.PaymTermIdEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.i, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.PaymTermIdEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -130,17 +130,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.j;
+                PropertyChangedEventHandler current = this.CashDiscEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.j.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.j, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.CashDiscEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.CashDiscEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.j;
+                PropertyChangedEventHandler current = this.CashDiscEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.j, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.CashDiscEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -149,17 +149,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.k;
+                PropertyChangedEventHandler current = this.CurrencyEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.k.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.k, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.CurrencyEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.CurrencyEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.k;
+                PropertyChangedEventHandler current = this.CurrencyEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.k, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.CurrencyEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -168,17 +168,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.l;
+                PropertyChangedEventHandler current = this.InterCompanyAutoCreateOrdersEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.l.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.l, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.InterCompanyAutoCreateOrdersEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.InterCompanyAutoCreateOrdersEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.l;
+                PropertyChangedEventHandler current = this.InterCompanyAutoCreateOrdersEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.l, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.InterCompanyAutoCreateOrdersEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -187,17 +187,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.m;
+                PropertyChangedEventHandler current = this.SalesGroupEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.m.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.m, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.SalesGroupEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.SalesGroupEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.m;
+                PropertyChangedEventHandler current = this.SalesGroupEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.m, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.SalesGroupEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -206,17 +206,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.n;
+                PropertyChangedEventHandler current = this.BlockedEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.n.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.n, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.BlockedEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.BlockedEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.n;
+                PropertyChangedEventHandler current = this.BlockedEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.n, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.BlockedEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -225,17 +225,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.o;
+                PropertyChangedEventHandler current = this.OneTimeCustomerEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.o.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.o, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.OneTimeCustomerEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.OneTimeCustomerEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.o;
+                PropertyChangedEventHandler current = this.OneTimeCustomerEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.o, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.OneTimeCustomerEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -244,17 +244,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.p;
+                PropertyChangedEventHandler current = this.AccountStatementEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.p.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.p, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.AccountStatementEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.AccountStatementEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.p;
+                PropertyChangedEventHandler current = this.AccountStatementEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.p, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.AccountStatementEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -263,17 +263,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.q;
+                PropertyChangedEventHandler current = this.CreditMaxEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.q.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.q, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.CreditMaxEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.CreditMaxEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.q;
+                PropertyChangedEventHandler current = this.CreditMaxEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.q, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.CreditMaxEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -282,18 +282,18 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.s;
+                PropertyChangedEventHandler current = this.MandatoryCreditLimitEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.s. Each event must keep the field it reads,
+                // Same retry pattern applied to this.MandatoryCreditLimitEventHandlers. Each event must keep the field it reads,
                 // combines and swaps identical across its add and remove accessors.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.s, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.MandatoryCreditLimitEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.s;
+                PropertyChangedEventHandler current = this.MandatoryCreditLimitEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.s, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.MandatoryCreditLimitEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -302,17 +302,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.t;
+                PropertyChangedEventHandler current = this.VendAccountEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.t.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.t, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.VendAccountEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.VendAccountEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.t;
+                PropertyChangedEventHandler current = this.VendAccountEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.t, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.VendAccountEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -321,17 +321,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.u;
+                PropertyChangedEventHandler current = this.PriceGroupEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.u.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.u, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.PriceGroupEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.PriceGroupEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.u;
+                PropertyChangedEventHandler current = this.PriceGroupEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.u, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.PriceGroupEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -340,17 +340,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.v;
+                PropertyChangedEventHandler current = this.MultiLineDiscEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.v.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.v, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.MultiLineDiscEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.MultiLineDiscEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.v;
+                PropertyChangedEventHandler current = this.MultiLineDiscEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.v, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.MultiLineDiscEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -359,17 +359,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.w;
+                PropertyChangedEventHandler current = this.EndDiscEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.w.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.w, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.EndDiscEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.EndDiscEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.w;
+                PropertyChangedEventHandler current = this.EndDiscEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.w, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.EndDiscEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -378,17 +378,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.x;
+                PropertyChangedEventHandler current = this.VATNumEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.x.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.x, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.VATNumEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.VATNumEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.x;
+                PropertyChangedEventHandler current = this.VATNumEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.x, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.VATNumEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -397,17 +397,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.y;
+                PropertyChangedEventHandler current = this.InventLocationEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.y.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.y, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.InventLocationEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.InventLocationEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.y;
+                PropertyChangedEventHandler current = this.InventLocationEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.y, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.InventLocationEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -416,17 +416,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.z;
+                PropertyChangedEventHandler current = this.DlvTermEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.z.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.z, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.DlvTermEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.DlvTermEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.z;
+                PropertyChangedEventHandler current = this.DlvTermEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.z, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.DlvTermEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -435,17 +435,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.aa;
+                PropertyChangedEventHandler current = this.DlvModeEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.aa.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.aa, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.DlvModeEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.DlvModeEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.aa;
+                PropertyChangedEventHandler current = this.DlvModeEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.aa, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.DlvModeEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -454,17 +454,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.ab;
+                PropertyChangedEventHandler current = this.MarkupGroupEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.ab.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.ab, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.MarkupGroupEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.MarkupGroupEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.ab;
+                PropertyChangedEventHandler current = this.MarkupGroupEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.ab, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.MarkupGroupEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -473,17 +473,17 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler current = this.ac;
+                PropertyChangedEventHandler current = this.ClearingPeriodEventHandlers;
                 PropertyChangedEventHandler previous;
-                // Same retry pattern applied to this.ac.
-                do { previous = current; current = Interlocked.CompareExchange(ref this.ac, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
+                // Same retry pattern applied to this.ClearingPeriodEventHandlers.
+                do { previous = current; current = Interlocked.CompareExchange(ref this.ClearingPeriodEventHandlers, (PropertyChangedEventHandler)Delegate.Combine(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
             remove
             {
-                PropertyChangedEventHandler current = this.ac;
+                PropertyChangedEventHandler current = this.ClearingPeriodEventHandlers;
                 PropertyChangedEventHandler previous;
-                do { previous = current; current = Interlocked.CompareExchange(ref this.ac, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
+                do { previous = current; current = Interlocked.CompareExchange(ref this.ClearingPeriodEventHandlers, (PropertyChangedEventHandler)Delegate.Remove(previous, value), previous); }
                 while (!object.ReferenceEquals(current, previous));
             }
         }
@@ -509,15 +509,15 @@ namespace AxOpenXML_Part2_dll
                 // column-specific subscribers read the new value if they call back into the
                 // getter.
                 this.set_Field("PassportNo_HU", value);
-                // General notification, raised before the column-specific handlers in this.fu.
+                // General notification, raised before the column-specific handlers in this.PassportNo_HUEventHandlers.
                 // Listeners that depend on that order must not be reordered.
                 this.OnPropertyChanged("PassportNo_HU");
                 // invoke subscribers
-                if ((this.fu != null))
+                if ((this.PassportNo_HUEventHandlers != null))
                 {
                     // The event args carry the column name exactly as passed to set_Field, so a
                     // handler shared across columns can tell which one changed.
-                    this.fu(this, new PropertyChangedEventArgs("PassportNo_HU"));
+                    this.PassportNo_HUEventHandlers(this, new PropertyChangedEventArgs("PassportNo_HU"));
                 }
             }
         }
@@ -536,10 +536,10 @@ namespace AxOpenXML_Part2_dll
                 this.set_Field("PdsCustRebateGroupId", value);
                 this.OnPropertyChanged("PdsCustRebateGroupId");
                 // invoke subscribers
-                if ((this.fv != null))
+                if ((this.PdsCustRebateGroupIdEventHandlers != null))
                 {
-                    // Column-specific subscribers in this.fv run after the general notification.
-                    this.fv(this, new PropertyChangedEventArgs("PdsCustRebateGroupId"));
+                    // Column-specific subscribers in this.PdsCustRebateGroupIdEventHandlers run after the general notification.
+                    this.PdsCustRebateGroupIdEventHandlers(this, new PropertyChangedEventArgs("PdsCustRebateGroupId"));
                 }
             }
         }
@@ -559,14 +559,14 @@ namespace AxOpenXML_Part2_dll
                 // The enum is boxed when it is passed to set_Field. The getter's cast depends on
                 // the stored value coming back as the same enum or its underlying type.
                 this.set_Field("PdsFreightAccrued", value);
-                // General notification comes before the column-specific handlers in this.fw.
+                // General notification comes before the column-specific handlers in this.PdsFreightAccruedEventHandlers.
                 this.OnPropertyChanged("PdsFreightAccrued");
                 // invoke subscribers
-                if ((this.fw != null))
+                if ((this.PdsFreightAccruedEventHandlers != null))
                 {
-                    // Only handlers subscribed through this.fw receive this call. A null field
+                    // Only handlers subscribed through this.PdsFreightAccruedEventHandlers receive this call. A null field
                     // means nobody is subscribed, and nothing is raised.
-                    this.fw(this, new PropertyChangedEventArgs("PdsFreightAccrued"));
+                    this.PdsFreightAccruedEventHandlers(this, new PropertyChangedEventArgs("PdsFreightAccrued"));
                 }
             }
         }
@@ -585,10 +585,10 @@ namespace AxOpenXML_Part2_dll
                 this.set_Field("PdsRebateTMAGroup", value);
                 this.OnPropertyChanged("PdsRebateTMAGroup");
                 // invoke subscribers
-                if ((this.fx != null))
+                if ((this.PdsRebateTMAGroupEventHandlers != null))
                 {
-                    // Column-specific subscribers in this.fx run after the general notification.
-                    this.fx(this, new PropertyChangedEventArgs("PdsRebateTMAGroup"));
+                    // Column-specific subscribers in this.PdsRebateTMAGroupEventHandlers run after the general notification.
+                    this.PdsRebateTMAGroupEventHandlers(this, new PropertyChangedEventArgs("PdsRebateTMAGroup"));
                 }
             }
         }
@@ -607,10 +607,10 @@ namespace AxOpenXML_Part2_dll
                 this.set_Field("TaxPeriodPaymentCode_PL", value);
                 this.OnPropertyChanged("TaxPeriodPaymentCode_PL");
                 // invoke subscribers
-                if ((this.fy != null))
+                if ((this.TaxPeriodPaymentCode_PLEventHandlers != null))
                 {
-                    // Column-specific subscribers in this.fy run after the general notification.
-                    this.fy(this, new PropertyChangedEventArgs("TaxPeriodPaymentCode_PL"));
+                    // Column-specific subscribers in this.TaxPeriodPaymentCode_PLEventHandlers run after the general notification.
+                    this.TaxPeriodPaymentCode_PLEventHandlers(this, new PropertyChangedEventArgs("TaxPeriodPaymentCode_PL"));
                 }
             }
         }
@@ -627,14 +627,14 @@ namespace AxOpenXML_Part2_dll
             set
             {
                 // Column write comes first, then the general notification, then the subscribers in
-                // this.fz, the same order used by every setter here.
+                // this.UseCashDiscEventHandlers, the same order used by every setter here.
                 this.set_Field("UseCashDisc", value);
                 this.OnPropertyChanged("UseCashDisc");
                 // invoke subscribers
-                if ((this.fz != null))
+                if ((this.UseCashDiscEventHandlers != null))
                 {
-                    // Column-specific subscribers in this.fz run after the general notification.
-                    this.fz(this, new PropertyChangedEventArgs("UseCashDisc"));
+                    // Column-specific subscribers in this.UseCashDiscEventHandlers run after the general notification.
+                    this.UseCashDiscEventHandlers(this, new PropertyChangedEventArgs("UseCashDisc"));
                 }
             }
         }

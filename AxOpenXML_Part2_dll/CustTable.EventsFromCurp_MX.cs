@@ -27,7 +27,7 @@ namespace AxOpenXML_Part2_dll
                 // Adding the same handler twice puts it in the list twice, and it then runs twice
                 // for each notification. Combine builds a new delegate rather than changing the
                 // old one, so a copy of the field taken earlier still holds its earlier handlers.
-                this.dg = (PropertyChangedEventHandler)Delegate.Combine(this.dg, value);
+                this.Curp_MXEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.Curp_MXEventHandlers, value);
             }
             // This takes the same lock as add, so a removal cannot overlap an addition and lose
             // one of the two writes to the field.
@@ -38,7 +38,7 @@ namespace AxOpenXML_Part2_dll
                 // removals. Removing a handler that was never added, or removing null, leaves the
                 // field unchanged. Removing the only handler sets the field back to null, the same
                 // state as before any subscription.
-                this.dg = (PropertyChangedEventHandler)Delegate.Remove(this.dg, value);
+                this.Curp_MXEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.Curp_MXEventHandlers, value);
             }
         }
 
@@ -51,12 +51,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dh = (PropertyChangedEventHandler)Delegate.Combine(this.dh, value);
+                this.StateInscription_MXEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.StateInscription_MXEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dh = (PropertyChangedEventHandler)Delegate.Remove(this.dh, value);
+                this.StateInscription_MXEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.StateInscription_MXEventHandlers, value);
             }
         }
 
@@ -65,12 +65,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.di = (PropertyChangedEventHandler)Delegate.Combine(this.di, value);
+                this.ResidenceForeignCountryRegionId_ITEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.ResidenceForeignCountryRegionId_ITEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.di = (PropertyChangedEventHandler)Delegate.Remove(this.di, value);
+                this.ResidenceForeignCountryRegionId_ITEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.ResidenceForeignCountryRegionId_ITEventHandlers, value);
             }
         }
 
@@ -79,12 +79,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dj = (PropertyChangedEventHandler)Delegate.Combine(this.dj, value);
+                this.BirthCountyCode_ITEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.BirthCountyCode_ITEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dj = (PropertyChangedEventHandler)Delegate.Remove(this.dj, value);
+                this.BirthCountyCode_ITEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.BirthCountyCode_ITEventHandlers, value);
             }
         }
 
@@ -93,12 +93,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dk = (PropertyChangedEventHandler)Delegate.Combine(this.dk, value);
+                this.BirthDate_ITEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.BirthDate_ITEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dk = (PropertyChangedEventHandler)Delegate.Remove(this.dk, value);
+                this.BirthDate_ITEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.BirthDate_ITEventHandlers, value);
             }
         }
 
@@ -107,12 +107,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dl = (PropertyChangedEventHandler)Delegate.Combine(this.dl, value);
+                this.BirthPlace_ITEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.BirthPlace_ITEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dl = (PropertyChangedEventHandler)Delegate.Remove(this.dl, value);
+                this.BirthPlace_ITEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.BirthPlace_ITEventHandlers, value);
             }
         }
 
@@ -121,12 +121,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dm = (PropertyChangedEventHandler)Delegate.Combine(this.dm, value);
+                this.EInvoiceEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.EInvoiceEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dm = (PropertyChangedEventHandler)Delegate.Remove(this.dm, value);
+                this.EInvoiceEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.EInvoiceEventHandlers, value);
             }
         }
 
@@ -135,12 +135,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dn = (PropertyChangedEventHandler)Delegate.Combine(this.dn, value);
+                this.CCMNum_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.CCMNum_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dn = (PropertyChangedEventHandler)Delegate.Remove(this.dn, value);
+                this.CCMNum_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.CCMNum_BREventHandlers, value);
             }
         }
 
@@ -149,12 +149,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dq = (PropertyChangedEventHandler)Delegate.Combine(this.dq, value);
+                this.CNPJCPFNum_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.CNPJCPFNum_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dq = (PropertyChangedEventHandler)Delegate.Remove(this.dq, value);
+                this.CNPJCPFNum_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.CNPJCPFNum_BREventHandlers, value);
             }
         }
 
@@ -163,12 +163,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dr = (PropertyChangedEventHandler)Delegate.Combine(this.dr, value);
+                this.PBACustGroupIdEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.PBACustGroupIdEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dr = (PropertyChangedEventHandler)Delegate.Remove(this.dr, value);
+                this.PBACustGroupIdEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.PBACustGroupIdEventHandlers, value);
             }
         }
 
@@ -177,12 +177,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ds = (PropertyChangedEventHandler)Delegate.Combine(this.ds, value);
+                this.IENum_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.IENum_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ds = (PropertyChangedEventHandler)Delegate.Remove(this.ds, value);
+                this.IENum_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.IENum_BREventHandlers, value);
             }
         }
 
@@ -191,12 +191,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dt = (PropertyChangedEventHandler)Delegate.Combine(this.dt, value);
+                this.SuframaNumber_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.SuframaNumber_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dt = (PropertyChangedEventHandler)Delegate.Remove(this.dt, value);
+                this.SuframaNumber_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.SuframaNumber_BREventHandlers, value);
             }
         }
 
@@ -205,12 +205,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.du = (PropertyChangedEventHandler)Delegate.Combine(this.du, value);
+                this.Suframa_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.Suframa_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.du = (PropertyChangedEventHandler)Delegate.Remove(this.du, value);
+                this.Suframa_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.Suframa_BREventHandlers, value);
             }
         }
 
@@ -219,12 +219,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dv = (PropertyChangedEventHandler)Delegate.Combine(this.dv, value);
+                this.CustFinalUser_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.CustFinalUser_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dv = (PropertyChangedEventHandler)Delegate.Remove(this.dv, value);
+                this.CustFinalUser_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.CustFinalUser_BREventHandlers, value);
             }
         }
 
@@ -233,12 +233,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dw = (PropertyChangedEventHandler)Delegate.Combine(this.dw, value);
+                this.InterestCode_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.InterestCode_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dw = (PropertyChangedEventHandler)Delegate.Remove(this.dw, value);
+                this.InterestCode_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.InterestCode_BREventHandlers, value);
             }
         }
 
@@ -247,12 +247,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dx = (PropertyChangedEventHandler)Delegate.Combine(this.dx, value);
+                this.FineCode_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.FineCode_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dx = (PropertyChangedEventHandler)Delegate.Remove(this.dx, value);
+                this.FineCode_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.FineCode_BREventHandlers, value);
             }
         }
 
@@ -261,12 +261,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dy = (PropertyChangedEventHandler)Delegate.Combine(this.dy, value);
+                this.SuframaPISCOFINS_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.SuframaPISCOFINS_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dy = (PropertyChangedEventHandler)Delegate.Remove(this.dy, value);
+                this.SuframaPISCOFINS_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.SuframaPISCOFINS_BREventHandlers, value);
             }
         }
 
@@ -275,12 +275,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.dz = (PropertyChangedEventHandler)Delegate.Combine(this.dz, value);
+                this.TaxWithholdCalculate_THEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.TaxWithholdCalculate_THEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.dz = (PropertyChangedEventHandler)Delegate.Remove(this.dz, value);
+                this.TaxWithholdCalculate_THEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.TaxWithholdCalculate_THEventHandlers, value);
             }
         }
 
@@ -289,12 +289,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ea = (PropertyChangedEventHandler)Delegate.Combine(this.ea, value);
+                this.TaxWithholdGroup_THEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.TaxWithholdGroup_THEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ea = (PropertyChangedEventHandler)Delegate.Remove(this.ea, value);
+                this.TaxWithholdGroup_THEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.TaxWithholdGroup_THEventHandlers, value);
             }
         }
 
@@ -303,12 +303,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.eb = (PropertyChangedEventHandler)Delegate.Combine(this.eb, value);
+                this.ConsDay_JPEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.ConsDay_JPEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.eb = (PropertyChangedEventHandler)Delegate.Remove(this.eb, value);
+                this.ConsDay_JPEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.ConsDay_JPEventHandlers, value);
             }
         }
 
@@ -317,12 +317,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ec = (PropertyChangedEventHandler)Delegate.Combine(this.ec, value);
+                this.NIT_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.NIT_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ec = (PropertyChangedEventHandler)Delegate.Remove(this.ec, value);
+                this.NIT_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.NIT_BREventHandlers, value);
             }
         }
 
@@ -331,12 +331,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ed = (PropertyChangedEventHandler)Delegate.Combine(this.ed, value);
+                this.INSSCEI_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.INSSCEI_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ed = (PropertyChangedEventHandler)Delegate.Remove(this.ed, value);
+                this.INSSCEI_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.INSSCEI_BREventHandlers, value);
             }
         }
 
@@ -345,12 +345,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ee = (PropertyChangedEventHandler)Delegate.Combine(this.ee, value);
+                this.CNAE_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.CNAE_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ee = (PropertyChangedEventHandler)Delegate.Remove(this.ee, value);
+                this.CNAE_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.CNAE_BREventHandlers, value);
             }
         }
 
@@ -359,12 +359,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.ef = (PropertyChangedEventHandler)Delegate.Combine(this.ef, value);
+                this.ICMSContributor_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.ICMSContributor_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.ef = (PropertyChangedEventHandler)Delegate.Remove(this.ef, value);
+                this.ICMSContributor_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.ICMSContributor_BREventHandlers, value);
             }
         }
 
@@ -373,12 +373,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.eg = (PropertyChangedEventHandler)Delegate.Combine(this.eg, value);
+                this.ServiceCodeOnDlvAddress_BREventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.ServiceCodeOnDlvAddress_BREventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.eg = (PropertyChangedEventHandler)Delegate.Remove(this.eg, value);
+                this.ServiceCodeOnDlvAddress_BREventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.ServiceCodeOnDlvAddress_BREventHandlers, value);
             }
         }
 
@@ -387,12 +387,12 @@ namespace AxOpenXML_Part2_dll
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.eh = (PropertyChangedEventHandler)Delegate.Combine(this.eh, value);
+                this.InventProfileType_RUEventHandlers = (PropertyChangedEventHandler)Delegate.Combine(this.InventProfileType_RUEventHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.eh = (PropertyChangedEventHandler)Delegate.Remove(this.eh, value);
+                this.InventProfileType_RUEventHandlers = (PropertyChangedEventHandler)Delegate.Remove(this.InventProfileType_RUEventHandlers, value);
             }
         }
     }

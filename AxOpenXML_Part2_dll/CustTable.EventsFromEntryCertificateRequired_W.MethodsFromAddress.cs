@@ -15,7 +15,7 @@ namespace AxOpenXML_Part2_dll
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
                 // The field is read once before the loop. Later passes reuse the value
                 // CompareExchange handed back instead of re-reading the field.
-                global::System.ComponentModel.PropertyChangedEventHandler entryCertificateRequired_WChanged = this.fi;
+                global::System.ComponentModel.PropertyChangedEventHandler entryCertificateRequired_WChanged = this.EntryCertificateRequired_WEventHandlers;
                 do
                 {
                     handler2 = entryCertificateRequired_WChanged;
@@ -27,7 +27,7 @@ namespace AxOpenXML_Part2_dll
                     // in handler2. If another thread changed it in between, CompareExchange
                     // returns that newer list instead, and the loop runs again against it. Without
                     // this retry, one of two racing subscriptions would be silently lost.
-                    entryCertificateRequired_WChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fi, handler3, handler2);
+                    entryCertificateRequired_WChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.EntryCertificateRequired_WEventHandlers, handler3, handler2);
                 }
                 while ((object)entryCertificateRequired_WChanged != (object)handler2);
             }
@@ -35,7 +35,7 @@ namespace AxOpenXML_Part2_dll
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
                 // Same retry pattern as the add accessor above, with Remove in place of Combine.
-                global::System.ComponentModel.PropertyChangedEventHandler entryCertificateRequired_WChanged = this.fi;
+                global::System.ComponentModel.PropertyChangedEventHandler entryCertificateRequired_WChanged = this.EntryCertificateRequired_WEventHandlers;
                 do
                 {
                     handler2 = entryCertificateRequired_WChanged;
@@ -44,7 +44,7 @@ namespace AxOpenXML_Part2_dll
                     // Removing the only handler yields null, so code that raises this event must
                     // treat a null field as having no subscribers.
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    entryCertificateRequired_WChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fi, handler3, handler2);
+                    entryCertificateRequired_WChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.EntryCertificateRequired_WEventHandlers, handler3, handler2);
                 }
                 while ((object)entryCertificateRequired_WChanged != (object)handler2);
             }
@@ -55,24 +55,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler exportSales_PLChanged = this.fj;
+                global::System.ComponentModel.PropertyChangedEventHandler exportSales_PLChanged = this.ExportSales_PLEventHandlers;
                 do
                 {
                     handler2 = exportSales_PLChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    exportSales_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fj, handler3, handler2);
+                    exportSales_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.ExportSales_PLEventHandlers, handler3, handler2);
                 }
                 while ((object)exportSales_PLChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler exportSales_PLChanged = this.fj;
+                global::System.ComponentModel.PropertyChangedEventHandler exportSales_PLChanged = this.ExportSales_PLEventHandlers;
                 do
                 {
                     handler2 = exportSales_PLChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    exportSales_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fj, handler3, handler2);
+                    exportSales_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.ExportSales_PLEventHandlers, handler3, handler2);
                 }
                 while ((object)exportSales_PLChanged != (object)handler2);
             }
@@ -83,24 +83,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler expressBillOfLadingChanged = this.fk;
+                global::System.ComponentModel.PropertyChangedEventHandler expressBillOfLadingChanged = this.ExpressBillOfLadingEventHandlers;
                 do
                 {
                     handler2 = expressBillOfLadingChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    expressBillOfLadingChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fk, handler3, handler2);
+                    expressBillOfLadingChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.ExpressBillOfLadingEventHandlers, handler3, handler2);
                 }
                 while ((object)expressBillOfLadingChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler expressBillOfLadingChanged = this.fk;
+                global::System.ComponentModel.PropertyChangedEventHandler expressBillOfLadingChanged = this.ExpressBillOfLadingEventHandlers;
                 do
                 {
                     handler2 = expressBillOfLadingChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    expressBillOfLadingChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fk, handler3, handler2);
+                    expressBillOfLadingChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.ExpressBillOfLadingEventHandlers, handler3, handler2);
                 }
                 while ((object)expressBillOfLadingChanged != (object)handler2);
             }
@@ -111,24 +111,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler fiscalDocType_PLChanged = this.fl;
+                global::System.ComponentModel.PropertyChangedEventHandler fiscalDocType_PLChanged = this.FiscalDocType_PLEventHandlers;
                 do
                 {
                     handler2 = fiscalDocType_PLChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    fiscalDocType_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fl, handler3, handler2);
+                    fiscalDocType_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.FiscalDocType_PLEventHandlers, handler3, handler2);
                 }
                 while ((object)fiscalDocType_PLChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler fiscalDocType_PLChanged = this.fl;
+                global::System.ComponentModel.PropertyChangedEventHandler fiscalDocType_PLChanged = this.FiscalDocType_PLEventHandlers;
                 do
                 {
                     handler2 = fiscalDocType_PLChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    fiscalDocType_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fl, handler3, handler2);
+                    fiscalDocType_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.FiscalDocType_PLEventHandlers, handler3, handler2);
                 }
                 while ((object)fiscalDocType_PLChanged != (object)handler2);
             }
@@ -139,24 +139,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler foreignResident_RUChanged = this.fm;
+                global::System.ComponentModel.PropertyChangedEventHandler foreignResident_RUChanged = this.ForeignResident_RUEventHandlers;
                 do
                 {
                     handler2 = foreignResident_RUChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    foreignResident_RUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fm, handler3, handler2);
+                    foreignResident_RUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.ForeignResident_RUEventHandlers, handler3, handler2);
                 }
                 while ((object)foreignResident_RUChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler foreignResident_RUChanged = this.fm;
+                global::System.ComponentModel.PropertyChangedEventHandler foreignResident_RUChanged = this.ForeignResident_RUEventHandlers;
                 do
                 {
                     handler2 = foreignResident_RUChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    foreignResident_RUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fm, handler3, handler2);
+                    foreignResident_RUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.ForeignResident_RUEventHandlers, handler3, handler2);
                 }
                 while ((object)foreignResident_RUChanged != (object)handler2);
             }
@@ -167,24 +167,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler generateIncomingFiscalDocument_BRChanged = this.fn;
+                global::System.ComponentModel.PropertyChangedEventHandler generateIncomingFiscalDocument_BRChanged = this.GenerateIncomingFiscalDocument_BREventHandlers;
                 do
                 {
                     handler2 = generateIncomingFiscalDocument_BRChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    generateIncomingFiscalDocument_BRChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fn, handler3, handler2);
+                    generateIncomingFiscalDocument_BRChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.GenerateIncomingFiscalDocument_BREventHandlers, handler3, handler2);
                 }
                 while ((object)generateIncomingFiscalDocument_BRChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler generateIncomingFiscalDocument_BRChanged = this.fn;
+                global::System.ComponentModel.PropertyChangedEventHandler generateIncomingFiscalDocument_BRChanged = this.GenerateIncomingFiscalDocument_BREventHandlers;
                 do
                 {
                     handler2 = generateIncomingFiscalDocument_BRChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    generateIncomingFiscalDocument_BRChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fn, handler3, handler2);
+                    generateIncomingFiscalDocument_BRChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.GenerateIncomingFiscalDocument_BREventHandlers, handler3, handler2);
                 }
                 while ((object)generateIncomingFiscalDocument_BRChanged != (object)handler2);
             }
@@ -195,24 +195,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler invoicePostingType_RUChanged = this.fo;
+                global::System.ComponentModel.PropertyChangedEventHandler invoicePostingType_RUChanged = this.InvoicePostingType_RUEventHandlers;
                 do
                 {
                     handler2 = invoicePostingType_RUChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    invoicePostingType_RUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fo, handler3, handler2);
+                    invoicePostingType_RUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.InvoicePostingType_RUEventHandlers, handler3, handler2);
                 }
                 while ((object)invoicePostingType_RUChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler invoicePostingType_RUChanged = this.fo;
+                global::System.ComponentModel.PropertyChangedEventHandler invoicePostingType_RUChanged = this.InvoicePostingType_RUEventHandlers;
                 do
                 {
                     handler2 = invoicePostingType_RUChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    invoicePostingType_RUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fo, handler3, handler2);
+                    invoicePostingType_RUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.InvoicePostingType_RUEventHandlers, handler3, handler2);
                 }
                 while ((object)invoicePostingType_RUChanged != (object)handler2);
             }
@@ -223,24 +223,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler issueOwnEntryCertificate_WChanged = this.fp;
+                global::System.ComponentModel.PropertyChangedEventHandler issueOwnEntryCertificate_WChanged = this.IssueOwnEntryCertificate_WEventHandlers;
                 do
                 {
                     handler2 = issueOwnEntryCertificate_WChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    issueOwnEntryCertificate_WChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fp, handler3, handler2);
+                    issueOwnEntryCertificate_WChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.IssueOwnEntryCertificate_WEventHandlers, handler3, handler2);
                 }
                 while ((object)issueOwnEntryCertificate_WChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler issueOwnEntryCertificate_WChanged = this.fp;
+                global::System.ComponentModel.PropertyChangedEventHandler issueOwnEntryCertificate_WChanged = this.IssueOwnEntryCertificate_WEventHandlers;
                 do
                 {
                     handler2 = issueOwnEntryCertificate_WChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    issueOwnEntryCertificate_WChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fp, handler3, handler2);
+                    issueOwnEntryCertificate_WChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.IssueOwnEntryCertificate_WEventHandlers, handler3, handler2);
                 }
                 while ((object)issueOwnEntryCertificate_WChanged != (object)handler2);
             }
@@ -251,24 +251,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler issuerCountry_HUChanged = this.fq;
+                global::System.ComponentModel.PropertyChangedEventHandler issuerCountry_HUChanged = this.IssuerCountry_HUEventHandlers;
                 do
                 {
                     handler2 = issuerCountry_HUChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    issuerCountry_HUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fq, handler3, handler2);
+                    issuerCountry_HUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.IssuerCountry_HUEventHandlers, handler3, handler2);
                 }
                 while ((object)issuerCountry_HUChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler issuerCountry_HUChanged = this.fq;
+                global::System.ComponentModel.PropertyChangedEventHandler issuerCountry_HUChanged = this.IssuerCountry_HUEventHandlers;
                 do
                 {
                     handler2 = issuerCountry_HUChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    issuerCountry_HUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fq, handler3, handler2);
+                    issuerCountry_HUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.IssuerCountry_HUEventHandlers, handler3, handler2);
                 }
                 while ((object)issuerCountry_HUChanged != (object)handler2);
             }
@@ -279,24 +279,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler lvPaymTransCodesChanged = this.fr;
+                global::System.ComponentModel.PropertyChangedEventHandler lvPaymTransCodesChanged = this.LvPaymTransCodesEventHandlers;
                 do
                 {
                     handler2 = lvPaymTransCodesChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    lvPaymTransCodesChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fr, handler3, handler2);
+                    lvPaymTransCodesChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.LvPaymTransCodesEventHandlers, handler3, handler2);
                 }
                 while ((object)lvPaymTransCodesChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler lvPaymTransCodesChanged = this.fr;
+                global::System.ComponentModel.PropertyChangedEventHandler lvPaymTransCodesChanged = this.LvPaymTransCodesEventHandlers;
                 do
                 {
                     handler2 = lvPaymTransCodesChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    lvPaymTransCodesChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fr, handler3, handler2);
+                    lvPaymTransCodesChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.LvPaymTransCodesEventHandlers, handler3, handler2);
                 }
                 while ((object)lvPaymTransCodesChanged != (object)handler2);
             }
@@ -307,24 +307,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler mandatoryVatDate_PLChanged = this.fs;
+                global::System.ComponentModel.PropertyChangedEventHandler mandatoryVatDate_PLChanged = this.MandatoryVatDate_PLEventHandlers;
                 do
                 {
                     handler2 = mandatoryVatDate_PLChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    mandatoryVatDate_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fs, handler3, handler2);
+                    mandatoryVatDate_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.MandatoryVatDate_PLEventHandlers, handler3, handler2);
                 }
                 while ((object)mandatoryVatDate_PLChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler mandatoryVatDate_PLChanged = this.fs;
+                global::System.ComponentModel.PropertyChangedEventHandler mandatoryVatDate_PLChanged = this.MandatoryVatDate_PLEventHandlers;
                 do
                 {
                     handler2 = mandatoryVatDate_PLChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    mandatoryVatDate_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fs, handler3, handler2);
+                    mandatoryVatDate_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.MandatoryVatDate_PLEventHandlers, handler3, handler2);
                 }
                 while ((object)mandatoryVatDate_PLChanged != (object)handler2);
             }
@@ -335,24 +335,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler packedExtensionsChanged = this.ft;
+                global::System.ComponentModel.PropertyChangedEventHandler packedExtensionsChanged = this.PackedExtensionsEventHandlers;
                 do
                 {
                     handler2 = packedExtensionsChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    packedExtensionsChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.ft, handler3, handler2);
+                    packedExtensionsChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PackedExtensionsEventHandlers, handler3, handler2);
                 }
                 while ((object)packedExtensionsChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler packedExtensionsChanged = this.ft;
+                global::System.ComponentModel.PropertyChangedEventHandler packedExtensionsChanged = this.PackedExtensionsEventHandlers;
                 do
                 {
                     handler2 = packedExtensionsChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    packedExtensionsChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.ft, handler3, handler2);
+                    packedExtensionsChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PackedExtensionsEventHandlers, handler3, handler2);
                 }
                 while ((object)packedExtensionsChanged != (object)handler2);
             }
@@ -363,24 +363,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler passportNo_HUChanged = this.fu;
+                global::System.ComponentModel.PropertyChangedEventHandler passportNo_HUChanged = this.PassportNo_HUEventHandlers;
                 do
                 {
                     handler2 = passportNo_HUChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    passportNo_HUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fu, handler3, handler2);
+                    passportNo_HUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PassportNo_HUEventHandlers, handler3, handler2);
                 }
                 while ((object)passportNo_HUChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler passportNo_HUChanged = this.fu;
+                global::System.ComponentModel.PropertyChangedEventHandler passportNo_HUChanged = this.PassportNo_HUEventHandlers;
                 do
                 {
                     handler2 = passportNo_HUChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    passportNo_HUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fu, handler3, handler2);
+                    passportNo_HUChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PassportNo_HUEventHandlers, handler3, handler2);
                 }
                 while ((object)passportNo_HUChanged != (object)handler2);
             }
@@ -391,24 +391,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler pdsCustRebateGroupIdChanged = this.fv;
+                global::System.ComponentModel.PropertyChangedEventHandler pdsCustRebateGroupIdChanged = this.PdsCustRebateGroupIdEventHandlers;
                 do
                 {
                     handler2 = pdsCustRebateGroupIdChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    pdsCustRebateGroupIdChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fv, handler3, handler2);
+                    pdsCustRebateGroupIdChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PdsCustRebateGroupIdEventHandlers, handler3, handler2);
                 }
                 while ((object)pdsCustRebateGroupIdChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler pdsCustRebateGroupIdChanged = this.fv;
+                global::System.ComponentModel.PropertyChangedEventHandler pdsCustRebateGroupIdChanged = this.PdsCustRebateGroupIdEventHandlers;
                 do
                 {
                     handler2 = pdsCustRebateGroupIdChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    pdsCustRebateGroupIdChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fv, handler3, handler2);
+                    pdsCustRebateGroupIdChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PdsCustRebateGroupIdEventHandlers, handler3, handler2);
                 }
                 while ((object)pdsCustRebateGroupIdChanged != (object)handler2);
             }
@@ -419,24 +419,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler pdsFreightAccruedChanged = this.fw;
+                global::System.ComponentModel.PropertyChangedEventHandler pdsFreightAccruedChanged = this.PdsFreightAccruedEventHandlers;
                 do
                 {
                     handler2 = pdsFreightAccruedChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    pdsFreightAccruedChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fw, handler3, handler2);
+                    pdsFreightAccruedChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PdsFreightAccruedEventHandlers, handler3, handler2);
                 }
                 while ((object)pdsFreightAccruedChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler pdsFreightAccruedChanged = this.fw;
+                global::System.ComponentModel.PropertyChangedEventHandler pdsFreightAccruedChanged = this.PdsFreightAccruedEventHandlers;
                 do
                 {
                     handler2 = pdsFreightAccruedChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    pdsFreightAccruedChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fw, handler3, handler2);
+                    pdsFreightAccruedChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PdsFreightAccruedEventHandlers, handler3, handler2);
                 }
                 while ((object)pdsFreightAccruedChanged != (object)handler2);
             }
@@ -447,24 +447,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler pdsRebateTMAGroupChanged = this.fx;
+                global::System.ComponentModel.PropertyChangedEventHandler pdsRebateTMAGroupChanged = this.PdsRebateTMAGroupEventHandlers;
                 do
                 {
                     handler2 = pdsRebateTMAGroupChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    pdsRebateTMAGroupChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fx, handler3, handler2);
+                    pdsRebateTMAGroupChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PdsRebateTMAGroupEventHandlers, handler3, handler2);
                 }
                 while ((object)pdsRebateTMAGroupChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler pdsRebateTMAGroupChanged = this.fx;
+                global::System.ComponentModel.PropertyChangedEventHandler pdsRebateTMAGroupChanged = this.PdsRebateTMAGroupEventHandlers;
                 do
                 {
                     handler2 = pdsRebateTMAGroupChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    pdsRebateTMAGroupChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fx, handler3, handler2);
+                    pdsRebateTMAGroupChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.PdsRebateTMAGroupEventHandlers, handler3, handler2);
                 }
                 while ((object)pdsRebateTMAGroupChanged != (object)handler2);
             }
@@ -475,24 +475,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler taxPeriodPaymentCode_PLChanged = this.fy;
+                global::System.ComponentModel.PropertyChangedEventHandler taxPeriodPaymentCode_PLChanged = this.TaxPeriodPaymentCode_PLEventHandlers;
                 do
                 {
                     handler2 = taxPeriodPaymentCode_PLChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    taxPeriodPaymentCode_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fy, handler3, handler2);
+                    taxPeriodPaymentCode_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.TaxPeriodPaymentCode_PLEventHandlers, handler3, handler2);
                 }
                 while ((object)taxPeriodPaymentCode_PLChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler taxPeriodPaymentCode_PLChanged = this.fy;
+                global::System.ComponentModel.PropertyChangedEventHandler taxPeriodPaymentCode_PLChanged = this.TaxPeriodPaymentCode_PLEventHandlers;
                 do
                 {
                     handler2 = taxPeriodPaymentCode_PLChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    taxPeriodPaymentCode_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fy, handler3, handler2);
+                    taxPeriodPaymentCode_PLChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.TaxPeriodPaymentCode_PLEventHandlers, handler3, handler2);
                 }
                 while ((object)taxPeriodPaymentCode_PLChanged != (object)handler2);
             }
@@ -503,24 +503,24 @@ namespace AxOpenXML_Part2_dll
             add
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler useCashDiscChanged = this.fz;
+                global::System.ComponentModel.PropertyChangedEventHandler useCashDiscChanged = this.UseCashDiscEventHandlers;
                 do
                 {
                     handler2 = useCashDiscChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
-                    useCashDiscChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fz, handler3, handler2);
+                    useCashDiscChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.UseCashDiscEventHandlers, handler3, handler2);
                 }
                 while ((object)useCashDiscChanged != (object)handler2);
             }
             remove
             {
                 global::System.ComponentModel.PropertyChangedEventHandler handler2;
-                global::System.ComponentModel.PropertyChangedEventHandler useCashDiscChanged = this.fz;
+                global::System.ComponentModel.PropertyChangedEventHandler useCashDiscChanged = this.UseCashDiscEventHandlers;
                 do
                 {
                     handler2 = useCashDiscChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
-                    useCashDiscChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.fz, handler3, handler2);
+                    useCashDiscChanged = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref this.UseCashDiscEventHandlers, handler3, handler2);
                 }
                 while ((object)useCashDiscChanged != (object)handler2);
             }

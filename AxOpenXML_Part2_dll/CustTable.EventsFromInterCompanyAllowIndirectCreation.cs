@@ -25,7 +25,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // The field is read once before the loop. Each retry uses the value
                 // CompareExchange returned rather than reading the field again.
-                System.ComponentModel.PropertyChangedEventHandler h = this.be;
+                System.ComponentModel.PropertyChangedEventHandler h = this.InterCompanyAllowIndirectCreationEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 // The loop ends only when the write went through. For example, two threads both
                 // read a list holding A. One publishes A+B first, so the other's exchange returns
@@ -42,7 +42,7 @@ namespace AxOpenXML_Part2_dll
                     // Stores u2 only if the field still equals the snapshot u, and always returns
                     // what the field held before the call. Comparing that result with u tells
                     // whether the store happened.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.be, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.InterCompanyAllowIndirectCreationEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
@@ -50,7 +50,7 @@ namespace AxOpenXML_Part2_dll
             // undoing an add that lands at the same moment.
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.be;
+                System.ComponentModel.PropertyChangedEventHandler h = this.InterCompanyAllowIndirectCreationEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
@@ -62,804 +62,804 @@ namespace AxOpenXML_Part2_dll
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
                     // A failed exchange here means another add or remove landed first. Retrying
                     // against the returned value keeps both changes.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.be, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.InterCompanyAllowIndirectCreationEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same lock-free add and remove as above, on field bf. Add and remove must name the same
+        /// Same lock-free add and remove as above, on field PackMaterialFeeLicenseNumEventHandlers. Add and remove must name the same
         /// field, or a handler added here could never be removed.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler PackMaterialFeeLicenseNumChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bf;
+                System.ComponentModel.PropertyChangedEventHandler h = this.PackMaterialFeeLicenseNumEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bf, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.PackMaterialFeeLicenseNumEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bf;
+                System.ComponentModel.PropertyChangedEventHandler h = this.PackMaterialFeeLicenseNumEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bf, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.PackMaterialFeeLicenseNumEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bg. Each event has its own field, so subscribing here never triggers
+        /// Same pattern on TaxBorderNumber_FIEventHandlers. Each event has its own field, so subscribing here never triggers
         /// handlers of the other events.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler TaxBorderNumber_FIChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bg;
+                System.ComponentModel.PropertyChangedEventHandler h = this.TaxBorderNumber_FIEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bg, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.TaxBorderNumber_FIEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bg;
+                System.ComponentModel.PropertyChangedEventHandler h = this.TaxBorderNumber_FIEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bg, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.TaxBorderNumber_FIEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bh. A handler subscribed twice here needs two removals before it stops
+        /// Same pattern on EinvoiceEANNumEventHandlers. A handler subscribed twice here needs two removals before it stops
         /// running.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler EinvoiceEANNumChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bh;
+                System.ComponentModel.PropertyChangedEventHandler h = this.EinvoiceEANNumEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bh, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.EinvoiceEANNumEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bh;
+                System.ComponentModel.PropertyChangedEventHandler h = this.EinvoiceEANNumEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bh, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.EinvoiceEANNumEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bi. Removing a handler that is not subscribed leaves the list unchanged
+        /// Same pattern on FiscalCodeEventHandlers. Removing a handler that is not subscribed leaves the list unchanged
         /// and raises no error.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler FiscalCodeChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bi;
+                System.ComponentModel.PropertyChangedEventHandler h = this.FiscalCodeEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bi, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.FiscalCodeEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bi;
+                System.ComponentModel.PropertyChangedEventHandler h = this.FiscalCodeEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bi, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.FiscalCodeEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bj. Once the last handler is removed the field goes back to null, just
+        /// Same pattern on DlvReasonEventHandlers. Once the last handler is removed the field goes back to null, just
         /// as before any subscription.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler DlvReasonChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bj;
+                System.ComponentModel.PropertyChangedEventHandler h = this.DlvReasonEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bj, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.DlvReasonEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bj;
+                System.ComponentModel.PropertyChangedEventHandler h = this.DlvReasonEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bj, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.DlvReasonEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bk. The retry loop is what keeps concurrent subscriptions from
+        /// Same pattern on ForecastDMPIncludeEventHandlers. The retry loop is what keeps concurrent subscriptions from
         /// overwriting each other, so it must not be reduced to a plain assignment.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler ForecastDMPIncludeChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bk;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ForecastDMPIncludeEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bk, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ForecastDMPIncludeEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bk;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ForecastDMPIncludeEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bk, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ForecastDMPIncludeEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bl. Add and remove must name the same field, or a handler added here
+        /// Same pattern on GiroTypeCollectionletterEventHandlers. Add and remove must name the same field, or a handler added here
         /// could never be removed.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler GiroTypeCollectionletterChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bl;
+                System.ComponentModel.PropertyChangedEventHandler h = this.GiroTypeCollectionletterEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bl, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GiroTypeCollectionletterEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bl;
+                System.ComponentModel.PropertyChangedEventHandler h = this.GiroTypeCollectionletterEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bl, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GiroTypeCollectionletterEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bm. Combining with a null handler leaves the list as it was, so a null
+        /// Same pattern on SalesCalendarIdEventHandlers. Combining with a null handler leaves the list as it was, so a null
         /// subscription is a no-op.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler SalesCalendarIdChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bm;
+                System.ComponentModel.PropertyChangedEventHandler h = this.SalesCalendarIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bm, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SalesCalendarIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bm;
+                System.ComponentModel.PropertyChangedEventHandler h = this.SalesCalendarIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bm, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SalesCalendarIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bn. Each retry starts from the value the failed exchange returned, never
+        /// Same pattern on CustClassificationIdEventHandlers. Each retry starts from the value the failed exchange returned, never
         /// from a stale read.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler CustClassificationIdChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bn;
+                System.ComponentModel.PropertyChangedEventHandler h = this.CustClassificationIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bn, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.CustClassificationIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bn;
+                System.ComponentModel.PropertyChangedEventHandler h = this.CustClassificationIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bn, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.CustClassificationIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bo. A handler subscribed twice here needs two removals before it stops
+        /// Same pattern on InterCompanyDirectDeliveryEventHandlers. A handler subscribed twice here needs two removals before it stops
         /// running.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler InterCompanyDirectDeliveryChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bo;
+                System.ComponentModel.PropertyChangedEventHandler h = this.InterCompanyDirectDeliveryEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bo, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.InterCompanyDirectDeliveryEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bo;
+                System.ComponentModel.PropertyChangedEventHandler h = this.InterCompanyDirectDeliveryEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bo, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.InterCompanyDirectDeliveryEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bp. Add and remove must name the same field, or a handler added here
+        /// Same pattern on EnterpriseNumberEventHandlers. Add and remove must name the same field, or a handler added here
         /// could never be removed.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler EnterpriseNumberChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bp;
+                System.ComponentModel.PropertyChangedEventHandler h = this.EnterpriseNumberEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bp, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.EnterpriseNumberEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bp;
+                System.ComponentModel.PropertyChangedEventHandler h = this.EnterpriseNumberEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bp, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.EnterpriseNumberEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bq. Each event has its own field, so subscribing here never triggers
+        /// Same pattern on ShipCarrierAccountEventHandlers. Each event has its own field, so subscribing here never triggers
         /// handlers of the other events.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler ShipCarrierAccountChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bq;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ShipCarrierAccountEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bq, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ShipCarrierAccountEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bq;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ShipCarrierAccountEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bq, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ShipCarrierAccountEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on br. Removing a handler that is not subscribed leaves the list unchanged
+        /// Same pattern on GiroTypeProjInvoiceEventHandlers. Removing a handler that is not subscribed leaves the list unchanged
         /// and raises no error.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler GiroTypeProjInvoiceChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.br;
+                System.ComponentModel.PropertyChangedEventHandler h = this.GiroTypeProjInvoiceEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.br, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GiroTypeProjInvoiceEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.br;
+                System.ComponentModel.PropertyChangedEventHandler h = this.GiroTypeProjInvoiceEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.br, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GiroTypeProjInvoiceEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bs. Once the last handler is removed the field goes back to null.
+        /// Same pattern on InventSiteIdEventHandlers. Once the last handler is removed the field goes back to null.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler InventSiteIdChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bs;
+                System.ComponentModel.PropertyChangedEventHandler h = this.InventSiteIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bs, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.InventSiteIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bs;
+                System.ComponentModel.PropertyChangedEventHandler h = this.InventSiteIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bs, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.InventSiteIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bt. The retry loop keeps concurrent subscriptions from overwriting each
+        /// Same pattern on OrderEntryDeadlineGroupIdEventHandlers. The retry loop keeps concurrent subscriptions from overwriting each
         /// other, so it must not be reduced to a plain assignment.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler OrderEntryDeadlineGroupIdChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bt;
+                System.ComponentModel.PropertyChangedEventHandler h = this.OrderEntryDeadlineGroupIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bt, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.OrderEntryDeadlineGroupIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bt;
+                System.ComponentModel.PropertyChangedEventHandler h = this.OrderEntryDeadlineGroupIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bt, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.OrderEntryDeadlineGroupIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bu. Add and remove must name the same field, or a handler added here
+        /// Same pattern on ShipCarrierIdEventHandlers. Add and remove must name the same field, or a handler added here
         /// could never be removed.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler ShipCarrierIdChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bu;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ShipCarrierIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bu, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ShipCarrierIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bu;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ShipCarrierIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bu, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ShipCarrierIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bv. A handler subscribed twice here needs two removals before it stops
+        /// Same pattern on ShipCarrierFuelSurchargeEventHandlers. A handler subscribed twice here needs two removals before it stops
         /// running.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler ShipCarrierFuelSurchargeChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bv;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ShipCarrierFuelSurchargeEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bv, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ShipCarrierFuelSurchargeEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bv;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ShipCarrierFuelSurchargeEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bv, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ShipCarrierFuelSurchargeEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bw. Combining with a null handler leaves the list as it was.
+        /// Same pattern on ShipCarrierBlindShipmentEventHandlers. Combining with a null handler leaves the list as it was.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler ShipCarrierBlindShipmentChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bw;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ShipCarrierBlindShipmentEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bw, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ShipCarrierBlindShipmentEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bw;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ShipCarrierBlindShipmentEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bw, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ShipCarrierBlindShipmentEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bx. Each event has its own field, so subscribing here never triggers
+        /// Same pattern on ShipCarrierAccountCodeEventHandlers. Each event has its own field, so subscribing here never triggers
         /// handlers of the other events.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler ShipCarrierAccountCodeChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bx;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ShipCarrierAccountCodeEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bx, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ShipCarrierAccountCodeEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bx;
+                System.ComponentModel.PropertyChangedEventHandler h = this.ShipCarrierAccountCodeEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bx, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.ShipCarrierAccountCodeEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on bz. Both add and remove name bz, so a handler added here can be removed
+        /// Same pattern on GiroTypeFreeTextInvoiceEventHandlers. Both add and remove name GiroTypeFreeTextInvoiceEventHandlers, so a handler added here can be removed
         /// again.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler GiroTypeFreeTextInvoiceChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bz;
+                System.ComponentModel.PropertyChangedEventHandler h = this.GiroTypeFreeTextInvoiceEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bz, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GiroTypeFreeTextInvoiceEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.bz;
+                System.ComponentModel.PropertyChangedEventHandler h = this.GiroTypeFreeTextInvoiceEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.bz, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.GiroTypeFreeTextInvoiceEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on ca. Removing a handler that is not subscribed leaves the list unchanged
+        /// Same pattern on SyncEntityIdEventHandlers. Removing a handler that is not subscribed leaves the list unchanged
         /// and raises no error.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler SyncEntityIdChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.ca;
+                System.ComponentModel.PropertyChangedEventHandler h = this.SyncEntityIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ca, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SyncEntityIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.ca;
+                System.ComponentModel.PropertyChangedEventHandler h = this.SyncEntityIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ca, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SyncEntityIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on cb. Once the last handler is removed the field goes back to null.
+        /// Same pattern on SyncVersionEventHandlers. Once the last handler is removed the field goes back to null.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler SyncVersionChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.cb;
+                System.ComponentModel.PropertyChangedEventHandler h = this.SyncVersionEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cb, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SyncVersionEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.cb;
+                System.ComponentModel.PropertyChangedEventHandler h = this.SyncVersionEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cb, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SyncVersionEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on cc. Add and remove must name the same field, or a handler added here
+        /// Same pattern on MemoEventHandlers. Add and remove must name the same field, or a handler added here
         /// could never be removed.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler MemoChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.cc;
+                System.ComponentModel.PropertyChangedEventHandler h = this.MemoEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cc, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.MemoEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.cc;
+                System.ComponentModel.PropertyChangedEventHandler h = this.MemoEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cc, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.MemoEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on cd. A handler subscribed twice here needs two removals before it stops
+        /// Same pattern on SalesDistrictIdEventHandlers. A handler subscribed twice here needs two removals before it stops
         /// running.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler SalesDistrictIdChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.cd;
+                System.ComponentModel.PropertyChangedEventHandler h = this.SalesDistrictIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cd, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SalesDistrictIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.cd;
+                System.ComponentModel.PropertyChangedEventHandler h = this.SalesDistrictIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.cd, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SalesDistrictIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
         }
         
         /// <summary>
-        /// Same pattern on ce. The retry loop keeps concurrent subscriptions from overwriting each
+        /// Same pattern on SegmentIdEventHandlers. The retry loop keeps concurrent subscriptions from overwriting each
         /// other, so it must not be reduced to a plain assignment.
         /// </summary>
         public event System.ComponentModel.PropertyChangedEventHandler SegmentIdChanged
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.ce;
+                System.ComponentModel.PropertyChangedEventHandler h = this.SegmentIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ce, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SegmentIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler h = this.ce;
+                System.ComponentModel.PropertyChangedEventHandler h = this.SegmentIdEventHandlers;
                 System.ComponentModel.PropertyChangedEventHandler u;
                 do
                 {
                     u = h;
                     System.ComponentModel.PropertyChangedEventHandler u2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(u, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.ce, u2, u);
+                    h = System.Threading.Interlocked.CompareExchange(ref this.SegmentIdEventHandlers, u2, u);
                 }
                 while ((h != u));
             }

@@ -13,7 +13,7 @@ namespace AxOpenXML_Part2_dll
     {
         /// <summary>
         /// Each event in this part keeps its subscribers in its own PropertyChangedEventHandler
-        /// field, cf here, and both accessors update it without a lock. They never change a
+        /// field, SubsegmentIdEventHandlers here, and both accessors update it without a lock. They never change a
         /// delegate in place. A multicast delegate is immutable, so Combine and Remove return
         /// either a new instance or the one passed in. The field therefore always holds one
         /// complete invocation list, and code reading it sees either the list before a change or
@@ -26,7 +26,7 @@ namespace AxOpenXML_Part2_dll
                 // The field is read once, before the loop. Each retry instead uses the value
                 // CompareExchange returned, which is what the field held when the swap failed, so
                 // the field is not read again.
-                PropertyChangedEventHandler eventHandler = this.cf;
+                PropertyChangedEventHandler eventHandler = this.SubsegmentIdEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
@@ -47,7 +47,7 @@ namespace AxOpenXML_Part2_dll
                     // lists, so a different instance holding an equal list would count as equal.
                     // The loop would then stop even though this swap was refused and the new
                     // handler was never stored.
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cf, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.SubsegmentIdEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
@@ -55,7 +55,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // Removal follows the same snapshot-and-swap cycle as adding, so a remove racing
                 // an add on another thread cannot undo that add.
-                PropertyChangedEventHandler eventHandler = this.cf;
+                PropertyChangedEventHandler eventHandler = this.SubsegmentIdEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
@@ -69,14 +69,14 @@ namespace AxOpenXML_Part2_dll
                     // A failed swap means another accessor changed the list after the snapshot was
                     // taken. The retry builds the removal on top of that newer list, so neither
                     // change overwrites the other.
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cf, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.SubsegmentIdEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// RFIDItemTaggingChanged keeps its handlers in cg and updates them with the same lock-free
+        /// RFIDItemTaggingChanged keeps its handlers in RFIDItemTaggingEventHandlers and updates them with the same lock-free
         /// cycle as SubsegmentIdChanged. Subscribing or unsubscribing never raises the event; it
         /// only changes who is called later.
         /// </summary>
@@ -84,7 +84,7 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cg;
+                PropertyChangedEventHandler eventHandler = this.RFIDItemTaggingEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
@@ -93,26 +93,26 @@ namespace AxOpenXML_Part2_dll
                     // delegate is discarded and rebuilt from the newer snapshot, so heavy
                     // contention costs allocations but never loses a handler.
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cg, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDItemTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cg;
+                PropertyChangedEventHandler eventHandler = this.RFIDItemTaggingEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cg, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDItemTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// RFIDCaseTaggingChanged stores its handlers in ch. The lists of the different events are
+        /// RFIDCaseTaggingChanged stores its handlers in RFIDCaseTaggingEventHandlers. The lists of the different events are
         /// independent, so adding or removing here leaves every other event's subscribers as they
         /// were.
         /// </summary>
@@ -120,51 +120,51 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.ch;
+                PropertyChangedEventHandler eventHandler = this.RFIDCaseTaggingEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.ch, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDCaseTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.ch;
+                PropertyChangedEventHandler eventHandler = this.RFIDCaseTaggingEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.ch, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDCaseTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// RFIDPalletTaggingChanged stores its handlers in ci, with the same add and remove
+        /// RFIDPalletTaggingChanged stores its handlers in RFIDPalletTaggingEventHandlers, with the same add and remove
         /// semantics as the events above.
         /// </summary>
         public event PropertyChangedEventHandler RFIDPalletTaggingChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.ci;
+                PropertyChangedEventHandler eventHandler = this.RFIDPalletTaggingEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.ci, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDPalletTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.ci;
+                PropertyChangedEventHandler eventHandler = this.RFIDPalletTaggingEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
@@ -172,77 +172,77 @@ namespace AxOpenXML_Part2_dll
                     // Removing a handler that was never added is not an error here. The list comes
                     // back unchanged and the call has no effect.
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.ci, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDPalletTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// CompanyChainIdChanged stores its handlers in cj. Adding the same handler twice makes it
+        /// CompanyChainIdChanged stores its handlers in CompanyChainIdEventHandlers. Adding the same handler twice makes it
         /// run twice per notification.
         /// </summary>
         public event PropertyChangedEventHandler CompanyChainIdChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cj;
+                PropertyChangedEventHandler eventHandler = this.CompanyChainIdEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cj, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyChainIdEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cj;
+                PropertyChangedEventHandler eventHandler = this.CompanyChainIdEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cj, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyChainIdEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// CompanyIdSiretChanged stores its handlers in ck, with the same lock-free add and remove.
+        /// CompanyIdSiretChanged stores its handlers in CompanyIdSiretEventHandlers, with the same lock-free add and remove.
         /// </summary>
         public event PropertyChangedEventHandler CompanyIdSiretChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.ck;
+                PropertyChangedEventHandler eventHandler = this.CompanyIdSiretEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.ck, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyIdSiretEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.ck;
+                PropertyChangedEventHandler eventHandler = this.CompanyIdSiretEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.ck, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyIdSiretEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// PartyChanged stores its handlers in cl. A handler removed on another thread while this
+        /// PartyChanged stores its handlers in PartyEventHandlers. A handler removed on another thread while this
         /// list is being invoked may still be called once, because the invoker holds the earlier
         /// immutable list.
         /// </summary>
@@ -250,627 +250,627 @@ namespace AxOpenXML_Part2_dll
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cl;
+                PropertyChangedEventHandler eventHandler = this.PartyEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cl, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cl;
+                PropertyChangedEventHandler eventHandler = this.PartyEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cl, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// IdentificationNumberChanged stores its handlers in cm, with the same add and remove
+        /// IdentificationNumberChanged stores its handlers in IdentificationNumberEventHandlers, with the same add and remove
         /// semantics.
         /// </summary>
         public event PropertyChangedEventHandler IdentificationNumberChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cm;
+                PropertyChangedEventHandler eventHandler = this.IdentificationNumberEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cm, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.IdentificationNumberEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cm;
+                PropertyChangedEventHandler eventHandler = this.IdentificationNumberEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cm, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.IdentificationNumberEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// PartyCountryChanged stores its handlers in cn, with the same lock-free add and remove.
+        /// PartyCountryChanged stores its handlers in PartyCountryEventHandlers, with the same lock-free add and remove.
         /// </summary>
         public event PropertyChangedEventHandler PartyCountryChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cn;
+                PropertyChangedEventHandler eventHandler = this.PartyCountryEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cn, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyCountryEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cn;
+                PropertyChangedEventHandler eventHandler = this.PartyCountryEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cn, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyCountryEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// PartyStateChanged stores its handlers in co, with the same lock-free add and remove.
+        /// PartyStateChanged stores its handlers in PartyStateEventHandlers, with the same lock-free add and remove.
         /// </summary>
         public event PropertyChangedEventHandler PartyStateChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.co;
+                PropertyChangedEventHandler eventHandler = this.PartyStateEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.co, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyStateEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.co;
+                PropertyChangedEventHandler eventHandler = this.PartyStateEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.co, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyStateEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// OrgIdChanged stores its handlers in cp. Handlers run in subscription order, and removal
+        /// OrgIdChanged stores its handlers in OrgIdEventHandlers. Handlers run in subscription order, and removal
         /// takes out the last matching entry.
         /// </summary>
         public event PropertyChangedEventHandler OrgIdChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cp;
+                PropertyChangedEventHandler eventHandler = this.OrgIdEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cp, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.OrgIdEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cp;
+                PropertyChangedEventHandler eventHandler = this.OrgIdEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cp, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.OrgIdEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// PaymIdTypeChanged stores its handlers in cq, with the same lock-free add and remove.
+        /// PaymIdTypeChanged stores its handlers in PaymIdTypeEventHandlers, with the same lock-free add and remove.
         /// </summary>
         public event PropertyChangedEventHandler PaymIdTypeChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cq;
+                PropertyChangedEventHandler eventHandler = this.PaymIdTypeEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cq, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PaymIdTypeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cq;
+                PropertyChangedEventHandler eventHandler = this.PaymIdTypeEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cq, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PaymIdTypeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// FactoringAccountChanged stores its handlers in cr, with the same lock-free add and
+        /// FactoringAccountChanged stores its handlers in FactoringAccountEventHandlers, with the same lock-free add and
         /// remove.
         /// </summary>
         public event PropertyChangedEventHandler FactoringAccountChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cr;
+                PropertyChangedEventHandler eventHandler = this.FactoringAccountEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cr, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.FactoringAccountEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cr;
+                PropertyChangedEventHandler eventHandler = this.FactoringAccountEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cr, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.FactoringAccountEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// DefaultDimensionChanged stores its handlers in cs, with the same lock-free add and
+        /// DefaultDimensionChanged stores its handlers in DefaultDimensionEventHandlers, with the same lock-free add and
         /// remove.
         /// </summary>
         public event PropertyChangedEventHandler DefaultDimensionChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cs;
+                PropertyChangedEventHandler eventHandler = this.DefaultDimensionEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cs, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.DefaultDimensionEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cs;
+                PropertyChangedEventHandler eventHandler = this.DefaultDimensionEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cs, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.DefaultDimensionEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// CustExcludeCollectionFeeChanged stores its handlers in cu, with the same lock-free add
+        /// CustExcludeCollectionFeeChanged stores its handlers in CustExcludeCollectionFeeEventHandlers, with the same lock-free add
         /// and remove.
         /// </summary>
         public event PropertyChangedEventHandler CustExcludeCollectionFeeChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cu;
+                PropertyChangedEventHandler eventHandler = this.CustExcludeCollectionFeeEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cu, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CustExcludeCollectionFeeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cu;
+                PropertyChangedEventHandler eventHandler = this.CustExcludeCollectionFeeEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cu, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CustExcludeCollectionFeeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// CustExcludeInterestChargesChanged stores its handlers in cv, with the same lock-free add
+        /// CustExcludeInterestChargesChanged stores its handlers in CustExcludeInterestChargesEventHandlers, with the same lock-free add
         /// and remove.
         /// </summary>
         public event PropertyChangedEventHandler CustExcludeInterestChargesChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cv;
+                PropertyChangedEventHandler eventHandler = this.CustExcludeInterestChargesEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cv, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CustExcludeInterestChargesEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cv;
+                PropertyChangedEventHandler eventHandler = this.CustExcludeInterestChargesEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cv, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CustExcludeInterestChargesEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// CompanyNAFCodeChanged stores its handlers in cw, with the same lock-free add and remove.
+        /// CompanyNAFCodeChanged stores its handlers in CompanyNAFCodeEventHandlers, with the same lock-free add and remove.
         /// </summary>
         public event PropertyChangedEventHandler CompanyNAFCodeChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cw;
+                PropertyChangedEventHandler eventHandler = this.CompanyNAFCodeEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cw, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyNAFCodeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cw;
+                PropertyChangedEventHandler eventHandler = this.CompanyNAFCodeEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cw, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyNAFCodeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// BankCustPaymIdTableChanged stores its handlers in cx, with the same lock-free add and
+        /// BankCustPaymIdTableChanged stores its handlers in BankCustPaymIdTableEventHandlers, with the same lock-free add and
         /// remove.
         /// </summary>
         public event PropertyChangedEventHandler BankCustPaymIdTableChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cx;
+                PropertyChangedEventHandler eventHandler = this.BankCustPaymIdTableEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cx, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.BankCustPaymIdTableEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cx;
+                PropertyChangedEventHandler eventHandler = this.BankCustPaymIdTableEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cx, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.BankCustPaymIdTableEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// GiroTypeAccountStatementChanged stores its handlers in cy, with the same lock-free add
+        /// GiroTypeAccountStatementChanged stores its handlers in GiroTypeAccountStatementEventHandlers, with the same lock-free add
         /// and remove.
         /// </summary>
         public event PropertyChangedEventHandler GiroTypeAccountStatementChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cy;
+                PropertyChangedEventHandler eventHandler = this.GiroTypeAccountStatementEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cy, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.GiroTypeAccountStatementEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cy;
+                PropertyChangedEventHandler eventHandler = this.GiroTypeAccountStatementEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cy, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.GiroTypeAccountStatementEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// MainContactWorkerChanged stores its handlers in cz, with the same lock-free add and
+        /// MainContactWorkerChanged stores its handlers in MainContactWorkerEventHandlers, with the same lock-free add and
         /// remove.
         /// </summary>
         public event PropertyChangedEventHandler MainContactWorkerChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.cz;
+                PropertyChangedEventHandler eventHandler = this.MainContactWorkerEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cz, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.MainContactWorkerEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.cz;
+                PropertyChangedEventHandler eventHandler = this.MainContactWorkerEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.cz, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.MainContactWorkerEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// CreditCardAddressVerificationChanged stores its handlers in da, with the same lock-free
+        /// CreditCardAddressVerificationChanged stores its handlers in CreditCardAddressVerificationEventHandlers, with the same lock-free
         /// add and remove.
         /// </summary>
         public event PropertyChangedEventHandler CreditCardAddressVerificationChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.da;
+                PropertyChangedEventHandler eventHandler = this.CreditCardAddressVerificationEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.da, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.da;
+                PropertyChangedEventHandler eventHandler = this.CreditCardAddressVerificationEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.da, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// CreditCardCVCChanged stores its handlers in db, with the same lock-free add and remove.
+        /// CreditCardCVCChanged stores its handlers in CreditCardCVCEventHandlers, with the same lock-free add and remove.
         /// </summary>
         public event PropertyChangedEventHandler CreditCardCVCChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.db;
+                PropertyChangedEventHandler eventHandler = this.CreditCardCVCEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.db, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardCVCEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.db;
+                PropertyChangedEventHandler eventHandler = this.CreditCardCVCEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.db, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardCVCEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// CreditCardAddressVerificationVoidChanged stores its handlers in dc, with the same
+        /// CreditCardAddressVerificationVoidChanged stores its handlers in CreditCardAddressVerificationVoidEventHandlers, with the same
         /// lock-free add and remove.
         /// </summary>
         public event PropertyChangedEventHandler CreditCardAddressVerificationVoidChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.dc;
+                PropertyChangedEventHandler eventHandler = this.CreditCardAddressVerificationVoidEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.dc, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationVoidEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.dc;
+                PropertyChangedEventHandler eventHandler = this.CreditCardAddressVerificationVoidEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.dc, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationVoidEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// CreditCardAddressVerificationLevelChanged stores its handlers in dd, with the same
+        /// CreditCardAddressVerificationLevelChanged stores its handlers in CreditCardAddressVerificationLevelEventHandlers, with the same
         /// lock-free add and remove.
         /// </summary>
         public event PropertyChangedEventHandler CreditCardAddressVerificationLevelChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.dd;
+                PropertyChangedEventHandler eventHandler = this.CreditCardAddressVerificationLevelEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.dd, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationLevelEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.dd;
+                PropertyChangedEventHandler eventHandler = this.CreditCardAddressVerificationLevelEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.dd, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationLevelEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// CompanyType_MXChanged stores its handlers in de, with the same lock-free add and remove.
+        /// CompanyType_MXChanged stores its handlers in CompanyType_MXEventHandlers, with the same lock-free add and remove.
         /// </summary>
         public event PropertyChangedEventHandler CompanyType_MXChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.de;
+                PropertyChangedEventHandler eventHandler = this.CompanyType_MXEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.de, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyType_MXEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.de;
+                PropertyChangedEventHandler eventHandler = this.CompanyType_MXEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.de, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyType_MXEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
         }
 
         /// <summary>
-        /// Rfc_MXChanged stores its handlers in df. Like every accessor in this part, it retries
+        /// Rfc_MXChanged stores its handlers in Rfc_MXEventHandlers. Like every accessor in this part, it retries
         /// until its own swap succeeds, so each add or remove takes effect exactly once.
         /// </summary>
         public event PropertyChangedEventHandler Rfc_MXChanged
         {
             add
             {
-                PropertyChangedEventHandler eventHandler = this.df;
+                PropertyChangedEventHandler eventHandler = this.Rfc_MXEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.df, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.Rfc_MXEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }
             remove
             {
-                PropertyChangedEventHandler eventHandler = this.df;
+                PropertyChangedEventHandler eventHandler = this.Rfc_MXEventHandlers;
                 PropertyChangedEventHandler propertyChangedEventHandler1;
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
                     PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.df, propertyChangedEventHandler2, propertyChangedEventHandler1);
+                    eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.Rfc_MXEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
             }

@@ -8,30 +8,30 @@ namespace AxOpenXML_Part2_dll
         /// delegate after the shared OnPropertyChanged call, so a subscriber on a single field is
         /// told only about that field.
         /// </summary>
-        private System.ComponentModel.PropertyChangedEventHandler e;
-        private System.ComponentModel.PropertyChangedEventHandler f;
-        private System.ComponentModel.PropertyChangedEventHandler g;
-        private System.ComponentModel.PropertyChangedEventHandler h;
-        private System.ComponentModel.PropertyChangedEventHandler i;
-        private System.ComponentModel.PropertyChangedEventHandler j;
-        private System.ComponentModel.PropertyChangedEventHandler k;
-        private System.ComponentModel.PropertyChangedEventHandler l;
-        private System.ComponentModel.PropertyChangedEventHandler m;
-        private System.ComponentModel.PropertyChangedEventHandler n;
-        private System.ComponentModel.PropertyChangedEventHandler o;
-        private System.ComponentModel.PropertyChangedEventHandler p;
-        private System.ComponentModel.PropertyChangedEventHandler q;
-        private System.ComponentModel.PropertyChangedEventHandler s;
-        private System.ComponentModel.PropertyChangedEventHandler t;
-        private System.ComponentModel.PropertyChangedEventHandler u;
-        private System.ComponentModel.PropertyChangedEventHandler v;
-        private System.ComponentModel.PropertyChangedEventHandler w;
-        private System.ComponentModel.PropertyChangedEventHandler x;
-        private System.ComponentModel.PropertyChangedEventHandler y;
-        private System.ComponentModel.PropertyChangedEventHandler z;
-        private System.ComponentModel.PropertyChangedEventHandler aa;
-        private System.ComponentModel.PropertyChangedEventHandler ab;
-        private System.ComponentModel.PropertyChangedEventHandler ac;
+        private System.ComponentModel.PropertyChangedEventHandler AccountNumEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler InvoiceAccountEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CustGroupEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler LineDiscEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PaymTermIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CashDiscEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CurrencyEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler InterCompanyAutoCreateOrdersEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler SalesGroupEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler BlockedEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler OneTimeCustomerEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler AccountStatementEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CreditMaxEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler MandatoryCreditLimitEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler VendAccountEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PriceGroupEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler MultiLineDiscEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler EndDiscEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler VATNumEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler InventLocationEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler DlvTermEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler DlvModeEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler MarkupGroupEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ClearingPeriodEventHandlers;
         private System.ComponentModel.PropertyChangedEventHandler FreightZoneEventHandlers;
         private System.ComponentModel.PropertyChangedEventHandler CreditRatingEventHandlers;
         private System.ComponentModel.PropertyChangedEventHandler TaxGroupEventHandlers;
@@ -93,102 +93,102 @@ namespace AxOpenXML_Part2_dll
         /// CustTable.ColumnsFromBirthCountyCode_IT.cs and
         /// CustTable.EventsFromAccountNum.ColumnsFromPassportNo_HU.cs invoke them.
         /// </summary>
-        private System.ComponentModel.PropertyChangedEventHandler be;
-        private System.ComponentModel.PropertyChangedEventHandler bf;
-        private System.ComponentModel.PropertyChangedEventHandler bg;
-        private System.ComponentModel.PropertyChangedEventHandler bh;
-        private System.ComponentModel.PropertyChangedEventHandler bi;
-        private System.ComponentModel.PropertyChangedEventHandler bj;
-        private System.ComponentModel.PropertyChangedEventHandler bk;
-        private System.ComponentModel.PropertyChangedEventHandler bl;
-        private System.ComponentModel.PropertyChangedEventHandler bm;
-        private System.ComponentModel.PropertyChangedEventHandler bn;
-        private System.ComponentModel.PropertyChangedEventHandler bo;
-        private System.ComponentModel.PropertyChangedEventHandler bp;
-        private System.ComponentModel.PropertyChangedEventHandler bq;
-        private System.ComponentModel.PropertyChangedEventHandler br;
-        private System.ComponentModel.PropertyChangedEventHandler bs;
-        private System.ComponentModel.PropertyChangedEventHandler bt;
-        private System.ComponentModel.PropertyChangedEventHandler bu;
-        private System.ComponentModel.PropertyChangedEventHandler bv;
-        private System.ComponentModel.PropertyChangedEventHandler bw;
-        private System.ComponentModel.PropertyChangedEventHandler bx;
-        private System.ComponentModel.PropertyChangedEventHandler bz;
-        private System.ComponentModel.PropertyChangedEventHandler ca;
-        private System.ComponentModel.PropertyChangedEventHandler cb;
-        private System.ComponentModel.PropertyChangedEventHandler cc;
-        private System.ComponentModel.PropertyChangedEventHandler cd;
-        private System.ComponentModel.PropertyChangedEventHandler ce;
-        private System.ComponentModel.PropertyChangedEventHandler cf;
-        private System.ComponentModel.PropertyChangedEventHandler cg;
-        private System.ComponentModel.PropertyChangedEventHandler ch;
-        private System.ComponentModel.PropertyChangedEventHandler ci;
-        private System.ComponentModel.PropertyChangedEventHandler cj;
-        private System.ComponentModel.PropertyChangedEventHandler ck;
-        private System.ComponentModel.PropertyChangedEventHandler cl;
-        private System.ComponentModel.PropertyChangedEventHandler cm;
-        private System.ComponentModel.PropertyChangedEventHandler cn;
-        private System.ComponentModel.PropertyChangedEventHandler co;
-        private System.ComponentModel.PropertyChangedEventHandler cp;
-        private System.ComponentModel.PropertyChangedEventHandler cq;
-        private System.ComponentModel.PropertyChangedEventHandler cr;
-        private System.ComponentModel.PropertyChangedEventHandler cs;
-        private System.ComponentModel.PropertyChangedEventHandler cu;
-        private System.ComponentModel.PropertyChangedEventHandler cv;
-        private System.ComponentModel.PropertyChangedEventHandler cw;
-        private System.ComponentModel.PropertyChangedEventHandler cx;
-        private System.ComponentModel.PropertyChangedEventHandler cy;
-        private System.ComponentModel.PropertyChangedEventHandler cz;
-        private System.ComponentModel.PropertyChangedEventHandler da;
-        private System.ComponentModel.PropertyChangedEventHandler db;
-        private System.ComponentModel.PropertyChangedEventHandler dc;
-        private System.ComponentModel.PropertyChangedEventHandler dd;
-        private System.ComponentModel.PropertyChangedEventHandler de;
-        private System.ComponentModel.PropertyChangedEventHandler df;
-        private System.ComponentModel.PropertyChangedEventHandler dg;
-        private System.ComponentModel.PropertyChangedEventHandler dh;
-        private System.ComponentModel.PropertyChangedEventHandler di;
-        private System.ComponentModel.PropertyChangedEventHandler dj;
-        private System.ComponentModel.PropertyChangedEventHandler dk;
-        private System.ComponentModel.PropertyChangedEventHandler dl;
-        private System.ComponentModel.PropertyChangedEventHandler dm;
-        private System.ComponentModel.PropertyChangedEventHandler dn;
-        private System.ComponentModel.PropertyChangedEventHandler dq;
-        private System.ComponentModel.PropertyChangedEventHandler dr;
-        private System.ComponentModel.PropertyChangedEventHandler ds;
-        private System.ComponentModel.PropertyChangedEventHandler dt;
-        private System.ComponentModel.PropertyChangedEventHandler du;
-        private System.ComponentModel.PropertyChangedEventHandler dv;
-        private System.ComponentModel.PropertyChangedEventHandler dw;
-        private System.ComponentModel.PropertyChangedEventHandler dx;
-        private System.ComponentModel.PropertyChangedEventHandler dy;
-        private System.ComponentModel.PropertyChangedEventHandler dz;
-        private System.ComponentModel.PropertyChangedEventHandler ea;
-        private System.ComponentModel.PropertyChangedEventHandler eb;
-        private System.ComponentModel.PropertyChangedEventHandler ec;
-        private System.ComponentModel.PropertyChangedEventHandler ed;
-        private System.ComponentModel.PropertyChangedEventHandler ee;
-        private System.ComponentModel.PropertyChangedEventHandler ef;
-        private System.ComponentModel.PropertyChangedEventHandler eg;
-        private System.ComponentModel.PropertyChangedEventHandler eh;
-        private System.ComponentModel.PropertyChangedEventHandler fi;
-        private System.ComponentModel.PropertyChangedEventHandler fj;
-        private System.ComponentModel.PropertyChangedEventHandler fk;
-        private System.ComponentModel.PropertyChangedEventHandler fl;
-        private System.ComponentModel.PropertyChangedEventHandler fm;
-        private System.ComponentModel.PropertyChangedEventHandler fn;
-        private System.ComponentModel.PropertyChangedEventHandler fo;
-        private System.ComponentModel.PropertyChangedEventHandler fp;
-        private System.ComponentModel.PropertyChangedEventHandler fq;
-        private System.ComponentModel.PropertyChangedEventHandler fr;
-        private System.ComponentModel.PropertyChangedEventHandler fs;
-        private System.ComponentModel.PropertyChangedEventHandler ft;
-        private System.ComponentModel.PropertyChangedEventHandler fu;
-        private System.ComponentModel.PropertyChangedEventHandler fv;
-        private System.ComponentModel.PropertyChangedEventHandler fw;
-        private System.ComponentModel.PropertyChangedEventHandler fx;
-        private System.ComponentModel.PropertyChangedEventHandler fy;
-        private System.ComponentModel.PropertyChangedEventHandler fz;
+        private System.ComponentModel.PropertyChangedEventHandler InterCompanyAllowIndirectCreationEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PackMaterialFeeLicenseNumEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler TaxBorderNumber_FIEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler EinvoiceEANNumEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler FiscalCodeEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler DlvReasonEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ForecastDMPIncludeEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler GiroTypeCollectionletterEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler SalesCalendarIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CustClassificationIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler InterCompanyDirectDeliveryEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler EnterpriseNumberEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ShipCarrierAccountEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler GiroTypeProjInvoiceEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler InventSiteIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler OrderEntryDeadlineGroupIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ShipCarrierIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ShipCarrierFuelSurchargeEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ShipCarrierBlindShipmentEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ShipCarrierAccountCodeEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler GiroTypeFreeTextInvoiceEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler SyncEntityIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler SyncVersionEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler MemoEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler SalesDistrictIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler SegmentIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler SubsegmentIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler RFIDItemTaggingEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler RFIDCaseTaggingEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler RFIDPalletTaggingEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CompanyChainIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CompanyIdSiretEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PartyEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler IdentificationNumberEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PartyCountryEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PartyStateEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler OrgIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PaymIdTypeEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler FactoringAccountEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler DefaultDimensionEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CustExcludeCollectionFeeEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CustExcludeInterestChargesEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CompanyNAFCodeEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler BankCustPaymIdTableEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler GiroTypeAccountStatementEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler MainContactWorkerEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CreditCardAddressVerificationEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CreditCardCVCEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CreditCardAddressVerificationVoidEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CreditCardAddressVerificationLevelEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CompanyType_MXEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler Rfc_MXEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler Curp_MXEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler StateInscription_MXEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ResidenceForeignCountryRegionId_ITEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler BirthCountyCode_ITEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler BirthDate_ITEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler BirthPlace_ITEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler EInvoiceEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CCMNum_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CNPJCPFNum_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PBACustGroupIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler IENum_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler SuframaNumber_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler Suframa_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CustFinalUser_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler InterestCode_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler FineCode_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler SuframaPISCOFINS_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler TaxWithholdCalculate_THEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler TaxWithholdGroup_THEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ConsDay_JPEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler NIT_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler INSSCEI_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler CNAE_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ICMSContributor_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ServiceCodeOnDlvAddress_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler InventProfileType_RUEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler EntryCertificateRequired_WEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ExportSales_PLEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ExpressBillOfLadingEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler FiscalDocType_PLEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler ForeignResident_RUEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler GenerateIncomingFiscalDocument_BREventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler InvoicePostingType_RUEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler IssueOwnEntryCertificate_WEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler IssuerCountry_HUEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler LvPaymTransCodesEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler MandatoryVatDate_PLEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PackedExtensionsEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PassportNo_HUEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PdsCustRebateGroupIdEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PdsFreightAccruedEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler PdsRebateTMAGroupEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler TaxPeriodPaymentCode_PLEventHandlers;
+        private System.ComponentModel.PropertyChangedEventHandler UseCashDiscEventHandlers;
         /// <summary>
         /// The parameterless constructor binds this instance to the table named by cTableName,
         /// which the base type resolves; the instance holds no record data until fields are set or
@@ -238,11 +238,11 @@ namespace AxOpenXML_Part2_dll
                 // The null check allows a field with no subscribers; it reads the delegate field
                 // twice, so a handler removed on another thread between the check and the call
                 // could cause a null dereference.
-                if ((this.e != null))
+                if ((this.AccountNumEventHandlers != null))
                 {
                     // A new PropertyChangedEventArgs is created on every assignment, carrying the
                     // column name, which here matches the property name.
-                    this.e(this, new System.ComponentModel.PropertyChangedEventArgs("AccountNum"));
+                    this.AccountNumEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("AccountNum"));
                 }
             }
         }
@@ -257,9 +257,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("InvoiceAccount", value);
                 this.OnPropertyChanged("InvoiceAccount");
-                if ((this.f != null))
+                if ((this.InvoiceAccountEventHandlers != null))
                 {
-                    this.f(this, new System.ComponentModel.PropertyChangedEventArgs("InvoiceAccount"));
+                    this.InvoiceAccountEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("InvoiceAccount"));
                 }
             }
         }
@@ -278,9 +278,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CustGroup", value);
                 this.OnPropertyChanged("CustGroup");
-                if ((this.g != null))
+                if ((this.CustGroupEventHandlers != null))
                 {
-                    this.g(this, new System.ComponentModel.PropertyChangedEventArgs("CustGroup"));
+                    this.CustGroupEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("CustGroup"));
                 }
             }
         }
@@ -295,9 +295,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("LineDisc", value);
                 this.OnPropertyChanged("LineDisc");
-                if ((this.h != null))
+                if ((this.LineDiscEventHandlers != null))
                 {
-                    this.h(this, new System.ComponentModel.PropertyChangedEventArgs("LineDisc"));
+                    this.LineDiscEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("LineDisc"));
                 }
             }
         }
@@ -312,9 +312,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("PaymTermId", value);
                 this.OnPropertyChanged("PaymTermId");
-                if ((this.i != null))
+                if ((this.PaymTermIdEventHandlers != null))
                 {
-                    this.i(this, new System.ComponentModel.PropertyChangedEventArgs("PaymTermId"));
+                    this.PaymTermIdEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("PaymTermId"));
                 }
             }
         }
@@ -329,9 +329,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("CashDisc", value);
                 this.OnPropertyChanged("CashDisc");
-                if ((this.j != null))
+                if ((this.CashDiscEventHandlers != null))
                 {
-                    this.j(this, new System.ComponentModel.PropertyChangedEventArgs("CashDisc"));
+                    this.CashDiscEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("CashDisc"));
                 }
             }
         }
@@ -346,9 +346,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("Currency", value);
                 this.OnPropertyChanged("Currency");
-                if ((this.k != null))
+                if ((this.CurrencyEventHandlers != null))
                 {
-                    this.k(this, new System.ComponentModel.PropertyChangedEventArgs("Currency"));
+                    this.CurrencyEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("Currency"));
                 }
             }
         }
@@ -369,9 +369,9 @@ namespace AxOpenXML_Part2_dll
                 // value exactly as given, with no check that it is a defined member.
                 this.set_Field("InterCompanyAutoCreateOrders", value);
                 this.OnPropertyChanged("InterCompanyAutoCreateOrders");
-                if ((this.l != null))
+                if ((this.InterCompanyAutoCreateOrdersEventHandlers != null))
                 {
-                    this.l(this, new System.ComponentModel.PropertyChangedEventArgs("InterCompanyAutoCreateOrders"));
+                    this.InterCompanyAutoCreateOrdersEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("InterCompanyAutoCreateOrders"));
                 }
             }
         }
@@ -386,9 +386,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("SalesGroup", value);
                 this.OnPropertyChanged("SalesGroup");
-                if ((this.m != null))
+                if ((this.SalesGroupEventHandlers != null))
                 {
-                    this.m(this, new System.ComponentModel.PropertyChangedEventArgs("SalesGroup"));
+                    this.SalesGroupEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("SalesGroup"));
                 }
             }
         }
@@ -410,9 +410,9 @@ namespace AxOpenXML_Part2_dll
                 // the defined CustVendorBlocked members is written as it stands.
                 this.set_Field("Blocked", value);
                 this.OnPropertyChanged("Blocked");
-                if ((this.n != null))
+                if ((this.BlockedEventHandlers != null))
                 {
-                    this.n(this, new System.ComponentModel.PropertyChangedEventArgs("Blocked"));
+                    this.BlockedEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("Blocked"));
                 }
             }
         }
@@ -427,9 +427,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("OneTimeCustomer", value);
                 this.OnPropertyChanged("OneTimeCustomer");
-                if ((this.o != null))
+                if ((this.OneTimeCustomerEventHandlers != null))
                 {
-                    this.o(this, new System.ComponentModel.PropertyChangedEventArgs("OneTimeCustomer"));
+                    this.OneTimeCustomerEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("OneTimeCustomer"));
                 }
             }
         }
@@ -448,9 +448,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("AccountStatement", value);
                 this.OnPropertyChanged("AccountStatement");
-                if ((this.p != null))
+                if ((this.AccountStatementEventHandlers != null))
                 {
-                    this.p(this, new System.ComponentModel.PropertyChangedEventArgs("AccountStatement"));
+                    this.AccountStatementEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("AccountStatement"));
                 }
             }
         }
@@ -472,9 +472,9 @@ namespace AxOpenXML_Part2_dll
                 // given.
                 this.set_Field("CreditMax", value);
                 this.OnPropertyChanged("CreditMax");
-                if ((this.q != null))
+                if ((this.CreditMaxEventHandlers != null))
                 {
-                    this.q(this, new System.ComponentModel.PropertyChangedEventArgs("CreditMax"));
+                    this.CreditMaxEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("CreditMax"));
                 }
             }
         }
@@ -489,9 +489,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("MandatoryCreditLimit", value);
                 this.OnPropertyChanged("MandatoryCreditLimit");
-                if ((this.s != null))
+                if ((this.MandatoryCreditLimitEventHandlers != null))
                 {
-                    this.s(this, new System.ComponentModel.PropertyChangedEventArgs("MandatoryCreditLimit"));
+                    this.MandatoryCreditLimitEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("MandatoryCreditLimit"));
                 }
             }
         }
@@ -506,9 +506,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("VendAccount", value);
                 this.OnPropertyChanged("VendAccount");
-                if ((this.t != null))
+                if ((this.VendAccountEventHandlers != null))
                 {
-                    this.t(this, new System.ComponentModel.PropertyChangedEventArgs("VendAccount"));
+                    this.VendAccountEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("VendAccount"));
                 }
             }
         }
@@ -523,9 +523,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("PriceGroup", value);
                 this.OnPropertyChanged("PriceGroup");
-                if ((this.u != null))
+                if ((this.PriceGroupEventHandlers != null))
                 {
-                    this.u(this, new System.ComponentModel.PropertyChangedEventArgs("PriceGroup"));
+                    this.PriceGroupEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("PriceGroup"));
                 }
             }
         }
@@ -540,9 +540,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("MultiLineDisc", value);
                 this.OnPropertyChanged("MultiLineDisc");
-                if ((this.v != null))
+                if ((this.MultiLineDiscEventHandlers != null))
                 {
-                    this.v(this, new System.ComponentModel.PropertyChangedEventArgs("MultiLineDisc"));
+                    this.MultiLineDiscEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("MultiLineDisc"));
                 }
             }
         }
@@ -557,9 +557,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("EndDisc", value);
                 this.OnPropertyChanged("EndDisc");
-                if ((this.w != null))
+                if ((this.EndDiscEventHandlers != null))
                 {
-                    this.w(this, new System.ComponentModel.PropertyChangedEventArgs("EndDisc"));
+                    this.EndDiscEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("EndDisc"));
                 }
             }
         }
@@ -574,9 +574,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("VATNum", value);
                 this.OnPropertyChanged("VATNum");
-                if ((this.x != null))
+                if ((this.VATNumEventHandlers != null))
                 {
-                    this.x(this, new System.ComponentModel.PropertyChangedEventArgs("VATNum"));
+                    this.VATNumEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("VATNum"));
                 }
             }
         }
@@ -591,9 +591,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("InventLocation", value);
                 this.OnPropertyChanged("InventLocation");
-                if ((this.y != null))
+                if ((this.InventLocationEventHandlers != null))
                 {
-                    this.y(this, new System.ComponentModel.PropertyChangedEventArgs("InventLocation"));
+                    this.InventLocationEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("InventLocation"));
                 }
             }
         }
@@ -608,9 +608,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("DlvTerm", value);
                 this.OnPropertyChanged("DlvTerm");
-                if ((this.z != null))
+                if ((this.DlvTermEventHandlers != null))
                 {
-                    this.z(this, new System.ComponentModel.PropertyChangedEventArgs("DlvTerm"));
+                    this.DlvTermEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("DlvTerm"));
                 }
             }
         }
@@ -625,9 +625,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("DlvMode", value);
                 this.OnPropertyChanged("DlvMode");
-                if ((this.aa != null))
+                if ((this.DlvModeEventHandlers != null))
                 {
-                    this.aa(this, new System.ComponentModel.PropertyChangedEventArgs("DlvMode"));
+                    this.DlvModeEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("DlvMode"));
                 }
             }
         }
@@ -642,9 +642,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("MarkupGroup", value);
                 this.OnPropertyChanged("MarkupGroup");
-                if ((this.ab != null))
+                if ((this.MarkupGroupEventHandlers != null))
                 {
-                    this.ab(this, new System.ComponentModel.PropertyChangedEventArgs("MarkupGroup"));
+                    this.MarkupGroupEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("MarkupGroup"));
                 }
             }
         }
@@ -663,9 +663,9 @@ namespace AxOpenXML_Part2_dll
             {
                 this.set_Field("ClearingPeriod", value);
                 this.OnPropertyChanged("ClearingPeriod");
-                if ((this.ac != null))
+                if ((this.ClearingPeriodEventHandlers != null))
                 {
-                    this.ac(this, new System.ComponentModel.PropertyChangedEventArgs("ClearingPeriod"));
+                    this.ClearingPeriodEventHandlers(this, new System.ComponentModel.PropertyChangedEventArgs("ClearingPeriod"));
                 }
             }
         }
