@@ -7,11 +7,11 @@ namespace AxOpenXML_Part2
             // Creates an empty .tmp file; only its unique name is reused for the workbook.
             string exportFile = System.IO.Path.GetTempFileName();
             string path = System.IO.Path.GetDirectoryName(exportFile);
-            string myTableName = System.IO.Path.GetFileNameWithoutExtension(exportFile);
-            string xlsxFilePath = System.IO.Path.Combine(path, myTableName + ".xlsx");
+            string fileName = System.IO.Path.GetFileNameWithoutExtension(exportFile);
+            string xlsxFilePath = System.IO.Path.Combine(path, fileName + ".xlsx");
 
             AxOpenXML_Part2_dll.ExcelExport excelExport = new AxOpenXML_Part2_dll.ExcelExport();
-            excelExport.exportProjTable(xlsxFilePath);
+            excelExport.exportCustTable(xlsxFilePath);
 
             // Opens through the shell's file association for .xlsx.
             System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(xlsxFilePath) { UseShellExecute = true });

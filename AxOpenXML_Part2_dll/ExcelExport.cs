@@ -23,7 +23,7 @@ namespace AxOpenXML_Part2_dll
         /// Logs on to the host when no session is current, then writes the workbook at path: a
         /// header row, then one row a customer in account order.
         /// </summary>
-        public void exportProjTable(string path)
+        public void exportCustTable(string path)
         {
             if (Session.Current == null)
             {

@@ -20,7 +20,7 @@ namespace AxOpenXML_Part2.Tests
                 "<DirPartyTable><RecId type=\"Int64\">12</RecId><Name>Second party</Name></DirPartyTable>");
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
 
-            new ExcelExport().exportProjTable(path);
+            new ExcelExport().exportCustTable(path);
 
             using (SpreadsheetDocument document = SpreadsheetDocument.Open(path, false))
             {
