@@ -150,7 +150,7 @@ namespace AxOpenXML_Part2_dll
         /// <summary>
         /// The language is passed as the single constructor argument of the X++ Label class.
         /// </summary>
-        public Label(string language) : base(new XppArtifactName(cClassName), (object)language)
+        public Label(string language) : base(new XppArtifactName(cClassName), language)
         {
         }
 

@@ -29,7 +29,7 @@ namespace AxOpenXML_Part2_dll
                 // The name passed to set_Field must stay identical to the property name and to the
                 // name in the Column attribute. A rename that updates only one of them compiles
                 // but then reads or writes a different field, or fails at run time.
-                this.set_Field("BirthCountyCode_IT", (object)value);
+                this.set_Field("BirthCountyCode_IT", value);
                 // The record is written before any notification goes out, so a handler that reads
                 // the property back sees the new value.
                 this.OnPropertyChanged("BirthCountyCode_IT");
@@ -64,7 +64,7 @@ namespace AxOpenXML_Part2_dll
                 // The DateTime is boxed and stored as given. Its Kind and time-of-day part are not
                 // changed here, so any trimming to a date-only value has to happen before
                 // assignment.
-                this.set_Field("BirthDate_IT", (object)value);
+                this.set_Field("BirthDate_IT", value);
                 this.OnPropertyChanged("BirthDate_IT");
                 if (this.BirthDate_ITEventHandlers != null)
                 {
@@ -87,7 +87,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("BirthPlace_IT", (object)value);
+                this.set_Field("BirthPlace_IT", value);
                 this.OnPropertyChanged("BirthPlace_IT");
                 if (this.BirthPlace_ITEventHandlers != null)
                 {
@@ -113,7 +113,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // Any NoYes value is accepted without a range check, including a number cast to
                 // NoYes that matches no named member.
-                this.set_Field("EInvoice", (object)value);
+                this.set_Field("EInvoice", value);
                 this.OnPropertyChanged("EInvoice");
                 if (this.EInvoiceEventHandlers != null)
                 {
@@ -138,7 +138,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // No length or format check happens before the write. Validation of the value
                 // belongs to the record, or to callers, not to this setter.
-                this.set_Field("CCMNum_BR", (object)value);
+                this.set_Field("CCMNum_BR", value);
                 this.OnPropertyChanged("CCMNum_BR");
                 if (this.CCMNum_BREventHandlers != null)
                 {
@@ -159,7 +159,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("CNPJCPFNum_BR", (object)value);
+                this.set_Field("CNPJCPFNum_BR", value);
                 this.OnPropertyChanged("CNPJCPFNum_BR");
                 if (this.CNPJCPFNum_BREventHandlers != null)
                 {
@@ -180,7 +180,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("PBACustGroupId", (object)value);
+                this.set_Field("PBACustGroupId", value);
                 this.OnPropertyChanged("PBACustGroupId");
                 if (this.PBACustGroupIdEventHandlers != null)
                 {
@@ -201,7 +201,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("IENum_BR", (object)value);
+                this.set_Field("IENum_BR", value);
                 this.OnPropertyChanged("IENum_BR");
                 if (this.IENum_BREventHandlers != null)
                 {
@@ -222,7 +222,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("SuframaNumber_BR", (object)value);
+                this.set_Field("SuframaNumber_BR", value);
                 this.OnPropertyChanged("SuframaNumber_BR");
                 if (this.SuframaNumber_BREventHandlers != null)
                 {
@@ -245,7 +245,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("Suframa_BR", (object)value);
+                this.set_Field("Suframa_BR", value);
                 this.OnPropertyChanged("Suframa_BR");
                 if (this.Suframa_BREventHandlers != null)
                 {
@@ -266,7 +266,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("CustFinalUser_BR", (object)value);
+                this.set_Field("CustFinalUser_BR", value);
                 this.OnPropertyChanged("CustFinalUser_BR");
                 if (this.CustFinalUser_BREventHandlers != null)
                 {
@@ -287,7 +287,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("InterestCode_BR", (object)value);
+                this.set_Field("InterestCode_BR", value);
                 this.OnPropertyChanged("InterestCode_BR");
                 if (this.InterestCode_BREventHandlers != null)
                 {
@@ -308,7 +308,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("FineCode_BR", (object)value);
+                this.set_Field("FineCode_BR", value);
                 this.OnPropertyChanged("FineCode_BR");
                 if (this.FineCode_BREventHandlers != null)
                 {
@@ -329,7 +329,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("SuframaPISCOFINS_BR", (object)value);
+                this.set_Field("SuframaPISCOFINS_BR", value);
                 this.OnPropertyChanged("SuframaPISCOFINS_BR");
                 if (this.SuframaPISCOFINS_BREventHandlers != null)
                 {
@@ -350,7 +350,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("TaxWithholdCalculate_TH", (object)value);
+                this.set_Field("TaxWithholdCalculate_TH", value);
                 this.OnPropertyChanged("TaxWithholdCalculate_TH");
                 if (this.TaxWithholdCalculate_THEventHandlers != null)
                 {
@@ -371,7 +371,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("TaxWithholdGroup_TH", (object)value);
+                this.set_Field("TaxWithholdGroup_TH", value);
                 this.OnPropertyChanged("TaxWithholdGroup_TH");
                 if (this.TaxWithholdGroup_THEventHandlers != null)
                 {
@@ -396,7 +396,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // Any int is stored as given. Zero, negative numbers and numbers larger than the
                 // days in a month are not rejected here.
-                this.set_Field("ConsDay_JP", (object)value);
+                this.set_Field("ConsDay_JP", value);
                 this.OnPropertyChanged("ConsDay_JP");
                 if (this.ConsDay_JPEventHandlers != null)
                 {
@@ -417,7 +417,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("NIT_BR", (object)value);
+                this.set_Field("NIT_BR", value);
                 this.OnPropertyChanged("NIT_BR");
                 if (this.NIT_BREventHandlers != null)
                 {
@@ -438,7 +438,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("INSSCEI_BR", (object)value);
+                this.set_Field("INSSCEI_BR", value);
                 this.OnPropertyChanged("INSSCEI_BR");
                 if (this.INSSCEI_BREventHandlers != null)
                 {
@@ -459,7 +459,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("CNAE_BR", (object)value);
+                this.set_Field("CNAE_BR", value);
                 this.OnPropertyChanged("CNAE_BR");
                 if (this.CNAE_BREventHandlers != null)
                 {
@@ -480,7 +480,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("ICMSContributor_BR", (object)value);
+                this.set_Field("ICMSContributor_BR", value);
                 this.OnPropertyChanged("ICMSContributor_BR");
                 if (this.ICMSContributor_BREventHandlers != null)
                 {
@@ -501,7 +501,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("ServiceCodeOnDlvAddress_BR", (object)value);
+                this.set_Field("ServiceCodeOnDlvAddress_BR", value);
                 this.OnPropertyChanged("ServiceCodeOnDlvAddress_BR");
                 if (this.ServiceCodeOnDlvAddress_BREventHandlers != null)
                 {
@@ -527,7 +527,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // The enum is boxed as InventProfileType_RU itself, not as its underlying number.
                 // Whatever reads the field must accept that boxed form.
-                this.set_Field("InventProfileType_RU", (object)value);
+                this.set_Field("InventProfileType_RU", value);
                 this.OnPropertyChanged("InventProfileType_RU");
                 if (this.InventProfileType_RUEventHandlers != null)
                 {
@@ -548,7 +548,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("InventProfileId_RU", (object)value);
+                this.set_Field("InventProfileId_RU", value);
                 this.OnPropertyChanged("InventProfileId_RU");
                 if (this.InventProfileId_RUChanged != null)
                 {
@@ -569,7 +569,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("TaxWithholdCalculate_IN", (object)value);
+                this.set_Field("TaxWithholdCalculate_IN", value);
                 this.OnPropertyChanged("TaxWithholdCalculate_IN");
                 if (this.TaxWithholdCalculate_INChanged != null)
                 {
@@ -590,7 +590,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("UnitedVATInvoice_LT", (object)value);
+                this.set_Field("UnitedVATInvoice_LT", value);
                 this.OnPropertyChanged("UnitedVATInvoice_LT");
                 if (this.UnitedVATInvoice_LTChanged != null)
                 {
@@ -611,7 +611,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("EnterpriseCode", (object)value);
+                this.set_Field("EnterpriseCode", value);
                 this.OnPropertyChanged("EnterpriseCode");
                 if (this.EnterpriseCodeChanged != null)
                 {
@@ -632,7 +632,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("CommercialRegisterSection", (object)value);
+                this.set_Field("CommercialRegisterSection", value);
                 this.OnPropertyChanged("CommercialRegisterSection");
                 if (this.CommercialRegisterSectionChanged != null)
                 {
@@ -653,7 +653,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("CommercialRegisterInsetNumber", (object)value);
+                this.set_Field("CommercialRegisterInsetNumber", value);
                 this.OnPropertyChanged("CommercialRegisterInsetNumber");
                 if (this.CommercialRegisterInsetNumberChanged != null)
                 {
@@ -674,7 +674,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("CommercialRegister", (object)value);
+                this.set_Field("CommercialRegister", value);
                 this.OnPropertyChanged("CommercialRegister");
                 if (this.CommercialRegisterChanged != null)
                 {
@@ -695,7 +695,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("RegNum_W", (object)value);
+                this.set_Field("RegNum_W", value);
                 this.OnPropertyChanged("RegNum_W");
                 if (this.RegNum_WChanged != null)
                 {
@@ -716,7 +716,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("IsResident_LV", (object)value);
+                this.set_Field("IsResident_LV", value);
                 this.OnPropertyChanged("IsResident_LV");
                 if (this.IsResident_LVChanged != null)
                 {
@@ -737,7 +737,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("IntBank_LV", (object)value);
+                this.set_Field("IntBank_LV", value);
                 this.OnPropertyChanged("IntBank_LV");
                 if (this.IntBank_LVChanged != null)
                 {
@@ -758,7 +758,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("PaymentReference_EE", (object)value);
+                this.set_Field("PaymentReference_EE", value);
                 this.OnPropertyChanged("PaymentReference_EE");
                 if (this.PaymentReference_EEChanged != null)
                 {
@@ -779,7 +779,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("PackageDepositExcempt_PL", (object)value);
+                this.set_Field("PackageDepositExcempt_PL", value);
                 this.OnPropertyChanged("PackageDepositExcempt_PL");
                 if (this.PackageDepositExcempt_PLChanged != null)
                 {
@@ -802,7 +802,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("FedNonFedIndicator", (object)value);
+                this.set_Field("FedNonFedIndicator", value);
                 this.OnPropertyChanged("FedNonFedIndicator");
                 if (this.FedNonFedIndicatorChanged != null)
                 {
@@ -823,7 +823,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("IRS1099CIndicator", (object)value);
+                this.set_Field("IRS1099CIndicator", value);
                 this.OnPropertyChanged("IRS1099CIndicator");
                 if (this.IRS1099CIndicatorChanged != null)
                 {
@@ -844,7 +844,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("AgencyLocationCode", (object)value);
+                this.set_Field("AgencyLocationCode", value);
                 this.OnPropertyChanged("AgencyLocationCode");
                 if (this.AgencyLocationCodeChanged != null)
                 {
@@ -865,7 +865,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("FederalComments", (object)value);
+                this.set_Field("FederalComments", value);
                 this.OnPropertyChanged("FederalComments");
                 if (this.FederalCommentsChanged != null)
                 {
@@ -886,7 +886,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("usePurchRequest", (object)value);
+                this.set_Field("usePurchRequest", value);
                 this.OnPropertyChanged("usePurchRequest");
                 if (this.usePurchRequestChanged != null)
                 {
@@ -907,7 +907,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("MCRMergedParent", (object)value);
+                this.set_Field("MCRMergedParent", value);
                 this.OnPropertyChanged("MCRMergedParent");
                 if (this.MCRMergedParentChanged != null)
                 {
@@ -928,7 +928,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("MCRMergedRoot", (object)value);
+                this.set_Field("MCRMergedRoot", value);
                 this.OnPropertyChanged("MCRMergedRoot");
                 if (this.MCRMergedRootChanged != null)
                 {
@@ -949,7 +949,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("Affiliated_RU", (object)value);
+                this.set_Field("Affiliated_RU", value);
                 this.OnPropertyChanged("Affiliated_RU");
                 if (this.Affiliated_RUChanged != null)
                 {
@@ -974,7 +974,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // Negative day counts and zero are written unchanged, because the setter does not
                 // check the range.
-                this.set_Field("CashDiscBaseDays", (object)value);
+                this.set_Field("CashDiscBaseDays", value);
                 this.OnPropertyChanged("CashDiscBaseDays");
                 if (this.CashDiscBaseDaysChanged != null)
                 {
@@ -999,7 +999,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // The value is boxed as long, so the record receives a 64-bit number. A field that
                 // expects 32 bits would need its own conversion.
-                this.set_Field("CustTradingPartnerCode", (object)value);
+                this.set_Field("CustTradingPartnerCode", value);
                 this.OnPropertyChanged("CustTradingPartnerCode");
                 if (this.CustTradingPartnerCodeChanged != null)
                 {
@@ -1022,7 +1022,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("CustWhtContributionType_BR", (object)value);
+                this.set_Field("CustWhtContributionType_BR", value);
                 this.OnPropertyChanged("CustWhtContributionType_BR");
                 if (this.CustWhtContributionType_BRChanged != null)
                 {
@@ -1047,7 +1047,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // Guid.Empty is written like any other value, so "no identifier" is stored as the
                 // all-zero Guid unless callers prevent it.
-                this.set_Field("DAXIntegrationId", (object)value);
+                this.set_Field("DAXIntegrationId", value);
                 this.OnPropertyChanged("DAXIntegrationId");
                 if (this.DAXIntegrationIdChanged != null)
                 {
@@ -1072,7 +1072,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // Zero is stored as an ordinary value. Nothing here treats it specially or checks
                 // it against other records.
-                this.set_Field("DefaultDirectDebitMandate", (object)value);
+                this.set_Field("DefaultDirectDebitMandate", value);
                 this.OnPropertyChanged("DefaultDirectDebitMandate");
                 if (this.DefaultDirectDebitMandateChanged != null)
                 {
@@ -1093,7 +1093,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("DefaultInventStatusId", (object)value);
+                this.set_Field("DefaultInventStatusId", value);
                 this.OnPropertyChanged("DefaultInventStatusId");
                 if (this.DefaultInventStatusIdChanged != null)
                 {
@@ -1114,7 +1114,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("EntryCertificateRequired_W", (object)value);
+                this.set_Field("EntryCertificateRequired_W", value);
                 this.OnPropertyChanged("EntryCertificateRequired_W");
                 if (this.EntryCertificateRequired_WEventHandlers != null)
                 {
@@ -1135,7 +1135,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("ExportSales_PL", (object)value);
+                this.set_Field("ExportSales_PL", value);
                 this.OnPropertyChanged("ExportSales_PL");
                 if (this.ExportSales_PLEventHandlers != null)
                 {
@@ -1156,7 +1156,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("ExpressBillOfLading", (object)value);
+                this.set_Field("ExpressBillOfLading", value);
                 this.OnPropertyChanged("ExpressBillOfLading");
                 if (this.ExpressBillOfLadingEventHandlers != null)
                 {
@@ -1179,7 +1179,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("FiscalDocType_PL", (object)value);
+                this.set_Field("FiscalDocType_PL", value);
                 this.OnPropertyChanged("FiscalDocType_PL");
                 if (this.FiscalDocType_PLEventHandlers != null)
                 {
@@ -1200,7 +1200,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("ForeignResident_RU", (object)value);
+                this.set_Field("ForeignResident_RU", value);
                 this.OnPropertyChanged("ForeignResident_RU");
                 if (this.ForeignResident_RUEventHandlers != null)
                 {
@@ -1221,7 +1221,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("GenerateIncomingFiscalDocument_BR", (object)value);
+                this.set_Field("GenerateIncomingFiscalDocument_BR", value);
                 this.OnPropertyChanged("GenerateIncomingFiscalDocument_BR");
                 if (this.GenerateIncomingFiscalDocument_BREventHandlers != null)
                 {
@@ -1248,7 +1248,7 @@ namespace AxOpenXML_Part2_dll
                 // The boxed SalesInvoicePostingType_RU value is stored under the name
                 // "InvoicePostingType_RU". The field name and the type name are independent, and
                 // both must stay as shown.
-                this.set_Field("InvoicePostingType_RU", (object)value);
+                this.set_Field("InvoicePostingType_RU", value);
                 this.OnPropertyChanged("InvoicePostingType_RU");
                 if (this.InvoicePostingType_RUEventHandlers != null)
                 {
@@ -1269,7 +1269,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("IssueOwnEntryCertificate_W", (object)value);
+                this.set_Field("IssueOwnEntryCertificate_W", value);
                 this.OnPropertyChanged("IssueOwnEntryCertificate_W");
                 if (this.IssueOwnEntryCertificate_WEventHandlers != null)
                 {
@@ -1290,7 +1290,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("IssuerCountry_HU", (object)value);
+                this.set_Field("IssuerCountry_HU", value);
                 this.OnPropertyChanged("IssuerCountry_HU");
                 if (this.IssuerCountry_HUEventHandlers != null)
                 {
@@ -1313,7 +1313,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("LvPaymTransCodes", (object)value);
+                this.set_Field("LvPaymTransCodes", value);
                 this.OnPropertyChanged("LvPaymTransCodes");
                 if (this.LvPaymTransCodesEventHandlers != null)
                 {
@@ -1334,7 +1334,7 @@ namespace AxOpenXML_Part2_dll
             }
             set
             {
-                this.set_Field("MandatoryVatDate_PL", (object)value);
+                this.set_Field("MandatoryVatDate_PL", value);
                 this.OnPropertyChanged("MandatoryVatDate_PL");
                 if (this.MandatoryVatDate_PLEventHandlers != null)
                 {
@@ -1362,7 +1362,7 @@ namespace AxOpenXML_Part2_dll
                 // The Container object is handed to set_Field as it is. Whether the record keeps
                 // this reference or a copy depends on set_Field, so callers should not rely on
                 // later changes to the object reaching the record without assigning it again.
-                this.set_Field("PackedExtensions", (object)value);
+                this.set_Field("PackedExtensions", value);
                 // Raising notifications after the write keeps the same order as every other field,
                 // so code that reacts to this property's change sees the new Container.
                 this.OnPropertyChanged("PackedExtensions");

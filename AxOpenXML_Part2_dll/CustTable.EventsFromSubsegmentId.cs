@@ -38,7 +38,7 @@ namespace AxOpenXML_Part2_dll
                     // null, the result is value itself. If value is null, the snapshot comes back
                     // unchanged, the swap writes the same instance, and the loop ends after one
                     // pass.
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     // CompareExchange stores the new list only if the field still equals the
                     // snapshot, and it always returns what it found. Without it, two threads
                     // adding B and C to [A] at the same moment would build [A,B] and [A,C], and
@@ -65,7 +65,7 @@ namespace AxOpenXML_Part2_dll
                     // stops running. Removing the only handler gives null, which leaves the field
                     // empty. If value is not in the list, or is null, the snapshot comes back
                     // unchanged and the swap just writes the same instance back.
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     // A failed swap means another accessor changed the list after the snapshot was
                     // taken. The retry builds the removal on top of that newer list, so neither
                     // change overwrites the other.
@@ -92,7 +92,7 @@ namespace AxOpenXML_Part2_dll
                     // Every pass allocates a new combined delegate. When the swap fails, that
                     // delegate is discarded and rebuilt from the newer snapshot, so heavy
                     // contention costs allocations but never loses a handler.
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDItemTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -104,7 +104,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDItemTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -125,7 +125,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDCaseTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -137,7 +137,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDCaseTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -157,7 +157,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDPalletTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -171,7 +171,7 @@ namespace AxOpenXML_Part2_dll
                     propertyChangedEventHandler1 = eventHandler;
                     // Removing a handler that was never added is not an error here. The list comes
                     // back unchanged and the call has no effect.
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.RFIDPalletTaggingEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -191,7 +191,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyChainIdEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -203,7 +203,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyChainIdEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -222,7 +222,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyIdSiretEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -234,7 +234,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyIdSiretEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -255,7 +255,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -267,7 +267,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -287,7 +287,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.IdentificationNumberEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -299,7 +299,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.IdentificationNumberEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -318,7 +318,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyCountryEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -330,7 +330,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyCountryEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -349,7 +349,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyStateEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -361,7 +361,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PartyStateEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -381,7 +381,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.OrgIdEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -393,7 +393,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.OrgIdEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -412,7 +412,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PaymIdTypeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -424,7 +424,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PaymIdTypeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -444,7 +444,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.FactoringAccountEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -456,7 +456,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.FactoringAccountEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -476,7 +476,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.DefaultDimensionEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -488,7 +488,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.DefaultDimensionEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -508,7 +508,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CustExcludeCollectionFeeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -520,7 +520,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CustExcludeCollectionFeeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -540,7 +540,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CustExcludeInterestChargesEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -552,7 +552,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CustExcludeInterestChargesEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -571,7 +571,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyNAFCodeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -583,7 +583,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyNAFCodeEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -603,7 +603,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.BankCustPaymIdTableEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -615,7 +615,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.BankCustPaymIdTableEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -635,7 +635,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.GiroTypeAccountStatementEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -647,7 +647,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.GiroTypeAccountStatementEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -667,7 +667,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.MainContactWorkerEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -679,7 +679,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.MainContactWorkerEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -699,7 +699,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -711,7 +711,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -730,7 +730,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardCVCEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -742,7 +742,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardCVCEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -762,7 +762,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationVoidEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -774,7 +774,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationVoidEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -794,7 +794,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationLevelEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -806,7 +806,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CreditCardAddressVerificationLevelEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -825,7 +825,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyType_MXEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -837,7 +837,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.CompanyType_MXEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -857,7 +857,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.Rfc_MXEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);
@@ -869,7 +869,7 @@ namespace AxOpenXML_Part2_dll
                 do
                 {
                     propertyChangedEventHandler1 = eventHandler;
-                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler1, (Delegate)value);
+                    PropertyChangedEventHandler propertyChangedEventHandler2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler1, value);
                     eventHandler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.Rfc_MXEventHandlers, propertyChangedEventHandler2, propertyChangedEventHandler1);
                 }
                 while ((object)eventHandler != (object)propertyChangedEventHandler1);

@@ -31,7 +31,7 @@ namespace AxOpenXML_Part2_dll
                 // after the method name, ahead of the caller's arguments, so relatedTable travels
                 // second. Keep this order if arguments are added, or the type and the table will
                 // be swapped.
-                return (DirPartyTable)((object)this.Call("DirPartyTable_FK", typeof(DirPartyTable), relatedTable));
+                return (DirPartyTable)this.Call("DirPartyTable_FK", typeof(DirPartyTable), relatedTable);
             }
         }
 
@@ -90,7 +90,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (CustTransOpen)((object)this.Call("firstOpenPayment", typeof(CustTransOpen)));
+                return (CustTransOpen)this.Call("firstOpenPayment", typeof(CustTransOpen));
             }
         }
 
@@ -106,7 +106,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (CustSettlement)((object)this.Call("firstSettledPayment", typeof(CustSettlement)));
+                return (CustSettlement)this.Call("firstSettledPayment", typeof(CustSettlement));
             }
         }
 
@@ -203,7 +203,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (TaxInformationCustTable_IN)((object)this.Call("getTaxInformationCustTable_IN", typeof(TaxInformationCustTable_IN)));
+                return (TaxInformationCustTable_IN)this.Call("getTaxInformationCustTable_IN", typeof(TaxInformationCustTable_IN));
             }
         }
 
@@ -225,7 +225,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // The type goes before _forUpdate here, the same ordering rule as the other non-IL
                 // branches; the IL branch above passes _forUpdate alone.
-                return (TaxInformationCustTable_IN)((object)this.Call("getTaxInformationCustTable_IN", typeof(TaxInformationCustTable_IN), _forUpdate));
+                return (TaxInformationCustTable_IN)this.Call("getTaxInformationCustTable_IN", typeof(TaxInformationCustTable_IN), _forUpdate);
             }
         }
 
@@ -301,7 +301,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (InterCompanyTradingPartner)((object)this.Call("interCompanyTradingPartner", typeof(InterCompanyTradingPartner)));
+                return (InterCompanyTradingPartner)this.Call("interCompanyTradingPartner", typeof(InterCompanyTradingPartner));
             }
         }
 
@@ -338,7 +338,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (LogisticsPostalAddress)((object)this.Call("invoiceAddress", typeof(LogisticsPostalAddress)));
+                return (LogisticsPostalAddress)this.Call("invoiceAddress", typeof(LogisticsPostalAddress));
             }
         }
 
@@ -371,7 +371,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (CustCollectionLetterJour)((object)this.Call("lastCollectionLetterJour", typeof(CustCollectionLetterJour)));
+                return (CustCollectionLetterJour)this.Call("lastCollectionLetterJour", typeof(CustCollectionLetterJour));
             }
         }
 
@@ -387,7 +387,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (CustInterestJour)((object)this.Call("lastInterestJournal", typeof(CustInterestJour)));
+                return (CustInterestJour)this.Call("lastInterestJournal", typeof(CustInterestJour));
             }
         }
 
@@ -403,7 +403,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (CustInvoiceJour)((object)this.Call("lastInvoice", typeof(CustInvoiceJour)));
+                return (CustInvoiceJour)this.Call("lastInvoice", typeof(CustInvoiceJour));
             }
         }
 
@@ -421,7 +421,7 @@ namespace AxOpenXML_Part2_dll
             {
                 // As elsewhere, typeof(CustInvoiceJour) precedes _invoiceCustomer outside an IL
                 // session, while the IL branch passes only _invoiceCustomer.
-                return (CustInvoiceJour)((object)this.Call("lastInvoice", typeof(CustInvoiceJour), _invoiceCustomer));
+                return (CustInvoiceJour)this.Call("lastInvoice", typeof(CustInvoiceJour), _invoiceCustomer);
             }
         }
 
@@ -442,7 +442,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (CustTrans)((object)this.Call("lastPayment", typeof(CustTrans)));
+                return (CustTrans)this.Call("lastPayment", typeof(CustTrans));
             }
         }
 
@@ -463,7 +463,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (ProjInvoiceJour)((object)this.Call("lastProjInvoice", typeof(ProjInvoiceJour)));
+                return (ProjInvoiceJour)this.Call("lastProjInvoice", typeof(ProjInvoiceJour));
             }
         }
 
@@ -489,7 +489,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (MCRCustTable)((object)this.Call("mcrCustTable", typeof(MCRCustTable)));
+                return (MCRCustTable)this.Call("mcrCustTable", typeof(MCRCustTable));
             }
         }
 
@@ -505,7 +505,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (LogisticsPostalAddress)((object)this.Call("mcrDefaultDeliveryPostalAddress", typeof(LogisticsPostalAddress)));
+                return (LogisticsPostalAddress)this.Call("mcrDefaultDeliveryPostalAddress", typeof(LogisticsPostalAddress));
             }
         }
 
@@ -898,7 +898,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (LogisticsPostalAddress)((object)this.Call("postalAddress", typeof(LogisticsPostalAddress)));
+                return (LogisticsPostalAddress)this.Call("postalAddress", typeof(LogisticsPostalAddress));
             }
         }
 
@@ -981,7 +981,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (CustSettlement)((object)this.Call("settlementBuffer", typeof(CustSettlement)));
+                return (CustSettlement)this.Call("settlementBuffer", typeof(CustSettlement));
             }
         }
 
@@ -1009,7 +1009,7 @@ namespace AxOpenXML_Part2_dll
             }
             else
             {
-                return (LogisticsPostalAddress)((object)this.Call("statementAddress", typeof(LogisticsPostalAddress)));
+                return (LogisticsPostalAddress)this.Call("statementAddress", typeof(LogisticsPostalAddress));
             }
         }
 

@@ -17,7 +17,7 @@ namespace AxOpenXML_Part2_dll
 		/// Creates the X++ object for the named class, passing the language id as its only
 		/// constructor argument.
 		/// </summary>
-		public SysLabel(  string _languageId ) : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName), (object)_languageId ) {}
+		public SysLabel(  string _languageId ) : base(new Microsoft.Dynamics.AX.ManagedInterop.XppArtifactName(cClassName), _languageId ) {}
 		/// <summary>
 		/// Wraps an X++ object that already exists instead of creating a new one.
 		/// </summary>
